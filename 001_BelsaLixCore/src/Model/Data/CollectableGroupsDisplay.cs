@@ -1,0 +1,39 @@
+using SQLite;
+using Newtonsoft.Json;
+
+namespace BelsaLix.Core.Model.Data
+{
+    /// <summary>
+    /// Display settings per group key: how entries are grouped, filtered, sorted and labelled.
+    /// </summary>
+    [Table("collectable_groups_display")]
+    public class CollectableGroupsDisplay : BaseModel
+    {
+        [Column("group_key")]
+        public string GroupKey { get; set; }
+
+        [Column("display")]
+        public GroupDisplay Display { get; set; }
+
+        [Column("group_by")]
+        public string GroupBy { get; set; }
+
+        [Column("group_order")]
+        public int GroupOrder { get; set; }
+
+        [Column("header")]
+        public string Header { get; set; }
+
+        [Column("footer")]
+        public string Footer { get; set; }
+
+        [Column("filter_by")]
+        public string FilterBy { get; set; }
+
+        [Column("filter_value")]
+        public string FilterValue { get; set; }
+
+        [Column("sort_by")]
+        public string SortBy { get; set; }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Threading.Tasks;
+using MvvmCross.Forms.Presenters.Attributes;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Xamarin.Essentials;
+
+using BelsaLix.Core.Extensions;
+using BelsaLix.Core.ViewModels;
+
+using FFImageLoading.Forms;
+using FFImageLoading.Forms.Args;
+using MvvmCross.Base;
+using MvvmCross.IoC;
+using BelsaLix.Core.ColorSchemes;
+
+namespace BelsaLix.Core.Pages
+{
+    [XamlCompilation (XamlCompilationOptions.Compile)]
+    [MvxTabbedPagePresentation(TabbedPosition.Tab, WrapInNavigationPage = false)]
+    public partial class CollectablePage : MvvmCross.Forms.Views.MvxContentPage<CollectableViewModel>
+    {
+        public CollectablePage() : base()
+        {
+            InitializeComponent();
+
+            // The handler is attached to a process-wide singleton and is never removed, so the
+            // service keeps this page alive and every constructed page adds another handler.
+            MvxSingleton<IColorSchemeService>.Instance.ColorSchemeChanged += async (sender, args) => await ThemeChanged();
+        }
+
+        private async Task ThemeChanged ()
+        {
+            // The cast throws if CollectableIcon is not an FFSvgImage; the colour is read from
+            // this page's resources at the moment the theme changes.
+            await ((FFSvgImage)CollectableIcon).UpdateColors(this.Resources["BaseAccentColor"], false, 2000);
+        }
+
+        private static DataTemplate CreateHeaderTemplate()
+        {
+            return new DataTemplate(() =>
+            {
+                var label = new Label
+                {
+                    FontAttributes = FontAttributes.Bold,
+                    HorizontalTextAlignment = TextAlignment.Center,
+                    LineBreakMode = LineBreakMode.WordWrap
+                };
+                // Binds to the item itself, so each header item is expected to be its display
+                // text.
+                label.SetBinding(Label.TextProperty, ".");
+                // A dynamic resource, not a fixed colour, so headings follow theme switches
+                // without rebuilding the template.
+                label.SetDynamicResource(Label.TextColorProperty, "TextColor");
+
+                var grid = new Grid { Padding = new Thickness(10, 20) };
+                grid.Children.Add(label);
+                return grid;
+            });
+        }
+
+        private static DataTemplate CreateFooterTemplate()
+        {
+            return new DataTemplate(() =>
+            {
+                var label = new Label
+                {
+                    FontSize = Device.GetNamedSize(NamedSize.Micro, typeof(Label)),
+                    HorizontalTextAlignment = TextAlignment.Center,
+                    LineBreakMode = LineBreakMode.WordWrap
+                };
+                label.SetBinding(Label.TextProperty, ".");
+                label.SetDynamicResource(Label.TextColorProperty, "LightTextColor");
+
+                var grid = new Grid
+                {
+                    Padding = Device.RuntimePlatform == Device.iOS
+                        ? new Thickness(20, 30, 20, 20)
+                        : new Thickness(20)
+                };
+                grid.Children.Add(label);
+                return grid;
+            });
+        }
+    }
+}

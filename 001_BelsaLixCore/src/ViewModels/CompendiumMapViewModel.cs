@@ -1,0 +1,295 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BelsaLix.Core.DependencyServices;
+using BelsaLix.Core.Model.Data;
+using BelsaLix.Core.Model.Settings;
+using BelsaLix.Core.Repositories;
+using MvvmCross.Navigation;
+using MvvmCross.ViewModels;
+
+namespace BelsaLix.Core.ViewModels
+{
+    /// <summary>
+    /// Any of the values may be null, and the receiver handles that.
+    /// </summary>
+    public delegate void NavigateToMapPosition(object sender, double? longitude, double? latitude, double? resolution);
+
+    public class CompendiumMapViewModel : MvxViewModel<CompendiumEntry>
+    {
+        private readonly IAppSettings _settings;
+        private readonly IMvxNavigationService _navigationService;
+        private readonly ISQLiteService _databaseService;
+        private readonly IMapLabelDatabaseRepository _mapLabelDatabaseRepository;
+        private readonly IMapDatabaseRepository _mapDatabaseRepository;
+
+        private string _selectedMap;
+
+        private string title = Resources.AppResources.MapPage_Title;
+
+        private MapCoreSetup mapCoreSetup;
+
+        private MapLabel[] mapLabels;
+        private MapMarker[] mapMarkers;
+        private MapEntry[] mapEntries;
+
+        private bool isLoadedInstance;
+
+        public string Title
+        {
+            get { return title; }
+            private set
+            {
+                if (string.Equals(title, value, StringComparison.Ordinal))
+                    return;
+
+                title = value;
+                RaisePropertyChanged(() => Title);
+            }
+        }
+
+        public event NavigateToMapPosition NavigateToMapPosition;
+
+        public MapSettings.Position MapPosition { get; set; } = new MapSettings.Position();
+
+        public MapCoreSetup MapCoreSetup
+        {
+            get { return mapCoreSetup; }
+            private set
+            {
+                // Equals here compares references, so only a new MapCoreSetup instance raises the
+                // change.
+                if (Equals(mapCoreSetup, value))
+                    return;
+
+                mapCoreSetup = value;
+                RaisePropertyChanged(() => MapCoreSetup);
+            }
+        }
+
+        public MapLabel[] MapLabels
+        {
+            get { return mapLabels; }
+            private set
+            {
+                // Arrays compare by reference, so replacing one with a different array of equal
+                // contents still raises the change.
+                if (Equals(MapLabels, value))
+                    return;
+
+                mapLabels = value;
+                RaisePropertyChanged(() => MapLabels);
+            }
+        }
+
+        public MapMarker[] MapMarkers
+        {
+            get { return mapMarkers; }
+            private set
+            {
+                if (Equals(MapMarkers, value))
+                    return;
+
+                mapMarkers = value;
+                RaisePropertyChanged(() => MapMarkers);
+            }
+        }
+
+        public MapEntry[] MapEntries
+        {
+            get { return mapEntries; }
+            private set
+            {
+                if (Equals(MapEntries, value))
+                    return;
+
+                mapEntries = value;
+                RaisePropertyChanged(() => MapEntries);
+            }
+        }
+
+        public bool ShowMapZoomSlider
+        {
+            get { return _settings.ShowMapZoomSlider; }
+        }
+
+        internal static bool IsLoaded { get; private set; }
+
+        public bool IsLoadedInstance
+        {
+            get { return isLoadedInstance; }
+            private set
+            {
+                if (this.isLoadedInstance == value)
+                    return;
+
+                this.isLoadedInstance = value;
+                RaisePropertyChanged(() => IsLoadedInstance);
+            }
+        }
+
+        public CompendiumMapViewModel(IAppSettings settings, IMvxNavigationService navigationService, ISQLiteService databaseService,
+            IMapLabelDatabaseRepository mapLabelDatabaseRepository, IMapDatabaseRepository mapDatabaseRepository)
+        {
+            // IsLoaded is static and shared by all instances, so each new view model clears it
+            // until its own view has appeared.
+            IsLoaded = IsLoadedInstance = false;
+
+            _settings = settings;
+            _navigationService = navigationService;
+            _databaseService = databaseService;
+            _mapLabelDatabaseRepository = mapLabelDatabaseRepository;
+            _mapDatabaseRepository = mapDatabaseRepository;
+        }
+
+        public override void Prepare(CompendiumEntry parameter)
+        {
+            Title = parameter.Name;
+
+            // Every entry gets the "objective" type so it matches the single marker definition
+            // below.
+            foreach (CompendiumMapEntry mapEntry in parameter.MapEntries)
+                mapEntry.Type = "objective";
+
+            // The array holds the same objects whose Type was just set, seen as their MapEntry
+            // base type.
+            MapEntries = parameter.MapEntries.Cast<MapEntry>().ToArray();
+
+            // One marker type covers all entries. MinVisible 0 and the very large MaxVisible keep
+            // them visible at every zoom level.
+            MapMarkers = new[] {
+                new MapMarker {
+                    DrawingOrder = 0,
+                    Type = "objective",
+                    Collectable = false,
+                    Popup = false,
+                    Navigation = false,
+                    MinVisible = 0,
+                    MaxVisible = 999999999
+                }
+            };
+
+            SetEssentialData("map");
+        }
+
+        public override async void ViewAppeared()
+        {
+            try
+            {
+                base.ViewAppeared();
+
+                // _selectedMap here is the key SetEssentialData settled on after following
+                // extensions, so this finds the same map the tile setup was built from.
+                Map currentMap = await _mapDatabaseRepository.GetFilteredFirstAsync(m => m.Key == _selectedMap && m.Mode.Contains(_settings.ActiveMode));
+                // If the map's file isn't among the downloaded maps or its tile database is
+                // missing from disk, the user goes to the download page and nothing else here
+                // runs; the finally block still marks the view loaded.
+                if (!_settings.MapSettings.AvailableMaps.Contains(currentMap?.File) || !System.IO.File.Exists(MapCoreSetup.TileDatabase))
+                {
+                    await _navigationService.Navigate<MapDownloadViewModel>();
+                    return;
+                }
+
+                // Labels are loaded once and reused each time the view appears again.
+                if ((MapLabels == null) || (MapLabels.Length == 0))
+                    MapLabels = (await _mapLabelDatabaseRepository.GetAllAsync()).ToArray();
+
+                // The value lives in settings, so listeners are told to read it again each time
+                // the view appears.
+                await RaisePropertyChanged(() => ShowMapZoomSlider);
+
+                if (currentMap?.Type == _mapDatabaseRepository.OverworldTypeKey)
+                {
+                    // MapSettings is read, changed and assigned back as a whole so the settings
+                    // setter runs and stores the change.
+                    var mapSettings = _settings.MapSettings;
+                    mapSettings.LastUsedOverworld = currentMap?.File;
+                    _settings.MapSettings = mapSettings;
+                }
+
+                MapEntry mapEntry = MapEntries.FirstOrDefault();
+                if (mapEntry != null)
+                    NavigateToMapPosition?.Invoke(this, mapEntry.Longitude, mapEntry.Latitude, 16384);
+            }
+            finally
+            {
+                // This is in finally so the loaded flags are set on the early return to the
+                // download page and when an exception is thrown.
+                IsLoaded = IsLoadedInstance = true;
+            }
+        }
+
+        private void SetEssentialData(string map)
+        {
+            _selectedMap = map;
+            var allMaps = _mapDatabaseRepository.GetAll().ToArray();
+            var selectedMap = allMaps.FirstOrDefault(m => m.Key == _selectedMap && m.Mode.Contains(_settings.ActiveMode));
+            Map.MapExtension currentMapExtension = selectedMap?.Extension;
+            // Follow the chain of extensions while each one's condition holds for the current
+            // settings, so the most advanced map the player has unlocked is chosen. The walk stops
+            // at the first target that has no map in the active mode.
+            while ((currentMapExtension != null) && (currentMapExtension.Condition.IsValid(_settings)))
+            {
+                var currentMap = allMaps.FirstOrDefault(m => m.Key == currentMapExtension.TargetMap && m.Mode.Contains(_settings.ActiveMode));
+                if (currentMap != null)
+                {
+                    _selectedMap = currentMapExtension.TargetMap;
+                    selectedMap = currentMap;
+                    currentMapExtension = currentMap.Extension;
+                }
+                else
+                {
+                    break;
+                }
+            }
+
+            var mapDatabasePath = _databaseService.GetDatabasePath(Database.Map, selectedMap?.File);
+            var mapLevel = new List<string>();
+
+            AddMapLevel(mapLevel, selectedMap, selectedMap, allMaps);
+
+            MapSettings.Position mapPosition = null;
+            MapEntry mapEntry = MapEntries.FirstOrDefault();
+            if (mapEntry != null)
+            {
+                // This starts the map on the first entry at resolution 16384, the same value
+                // ViewAppeared passes when it recentres. With no entries, the map gets a null
+                // position.
+                mapPosition = new MapSettings.Position
+                {
+                    Longitude = mapEntry.Longitude,
+                    Latitude = mapEntry.Latitude,
+                    Resolution = 16384
+                };
+            }
+            MapCoreSetup = new MapCoreSetup(mapDatabasePath, selectedMap, mapPosition);
+        }
+
+        private void AddMapLevel(List<string> collection, Map activeMap, Map currentMap, Map[] allMaps) 
+        {
+            // The collection check keeps levels that refer to each other from being visited twice.
+            if (!string.IsNullOrEmpty(currentMap.LevelUp) && collection.All(e => e != currentMap.LevelUp))
+            {
+                var levelUpMap = allMaps.FirstOrDefault(m => m.Key == currentMap.LevelUp && m.Mode.Contains(_settings.ActiveMode));
+                var levelMapInfo = levelUpMap?.Extension;
+
+                // Don't descend into a neighbouring level whose valid extension points at the
+                // active map, because the active map already stands in for it.
+                if (levelMapInfo == null || levelMapInfo.TargetMap != activeMap.Key || !levelMapInfo.Condition.IsValid(_settings))
+                    AddMapLevel(collection, activeMap, levelUpMap, allMaps);
+            }
+
+            if (collection.All(e => e != currentMap.Key))
+                collection.Add(currentMap.Key);
+
+            if (!string.IsNullOrEmpty(currentMap.LevelDown) && collection.All(e => e != currentMap.LevelDown))
+            {
+                var levelDownMap = allMaps.FirstOrDefault(m => m.Key == currentMap.LevelDown && m.Mode.Contains(_settings.ActiveMode));
+                var levelMapInfo = levelDownMap?.Extension;
+
+                if (levelMapInfo == null || levelMapInfo.TargetMap != activeMap.Key || !levelMapInfo.Condition.IsValid(_settings))
+                    AddMapLevel(collection, activeMap, levelDownMap, allMaps);
+            }
+        }
+    }
+}

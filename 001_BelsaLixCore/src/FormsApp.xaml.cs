@@ -347,8 +347,8 @@ namespace BelsaLix.Core
 
         static void DeactivatePurchases(IAppSettings appSettings, string productId)
         {
-            // Removals act on the set returned by the settings, and the set is never assigned back
-            // to PurchasedUnlocks here, unlike the referral path in OnStart.
+            // Removals act on the copy returned by the settings, which is assigned back afterwards
+            // to persist them, as the referral path in OnStart does.
             HashSet<string> currentUnlocks = appSettings.PurchasedUnlocks;
             // Throws KeyNotFoundException if the product id has no entry in the unlock mapping.
             foreach (var unlock in BelsaLix.Resources.Metadata.InAppPurchaseUnlockMapping[productId])
@@ -367,6 +367,8 @@ namespace BelsaLix.Core
                 // products.
                 appSettings.IsAboUnlock = false;
             }
+
+            appSettings.PurchasedUnlocks = currentUnlocks;
         }
 
         static void CheckReCheckCount(JObject data, SafeDictionary<string, string> verifyData, string key, IAppSettings appSettings)

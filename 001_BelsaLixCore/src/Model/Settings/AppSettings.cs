@@ -13,7 +13,7 @@ namespace BelsaLix.Core.Model.Settings
     using BelsaLix.Core.DependencyServices;
     using BelsaLix.Core.Helpers;
     using BelsaLix.Core.Model.Data;
-    using BelsaLix.Core.Model.Data.Armor;
+    using static BelsaLix.Core.Model.Data.Armor;
     using BelsaLix.Core.Model.Messages;
     using BelsaLix.Resources;
     using Xamarin.Essentials;

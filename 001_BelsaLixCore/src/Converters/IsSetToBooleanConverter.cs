@@ -1,0 +1,38 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace BelsaLix.Core.Converters
+{
+    /// <summary>
+    /// True when the value is not null.
+    /// </summary>
+    public class IsSetToBooleanConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return value != null;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
+    }
+
+    /// <summary>
+    /// True when the value is null.
+    /// </summary>
+    public class IsNotSetToBooleanConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return value == null;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace BelsaLix.Core.DependencyServices
+{
+    /// <summary>
+    /// What the installed app can do and which version it is.
+    /// </summary>
+    public interface IVersionService
+    {
+        bool CanUseInAppPurchases();
+
+        string GetAppVersion();
+    }
+}

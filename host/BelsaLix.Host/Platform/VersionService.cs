@@ -1,0 +1,21 @@
+using BelsaLix.Core.DependencyServices;
+using Xamarin.Essentials;
+
+namespace BelsaLix.Host.Platform
+{
+    public class VersionService : IVersionService
+    {
+        /// <summary>
+        /// The store is reachable here (its stand-in), so purchases are offered.
+        /// </summary>
+        public bool CanUseInAppPurchases()
+        {
+            return true;
+        }
+
+        public string GetAppVersion()
+        {
+            return AppInfo.VersionString;
+        }
+    }
+}

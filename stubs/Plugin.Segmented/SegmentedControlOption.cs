@@ -1,0 +1,16 @@
+// Stand-in for Plugin.Segmented (not served here): one segment of a SegmentedControl, known by its text.
+using Xamarin.Forms;
+
+namespace Plugin.Segmented.Control;
+
+public class SegmentedControlOption : View
+{
+    public static readonly BindableProperty TextProperty =
+        BindableProperty.Create(nameof(Text), typeof(string), typeof(SegmentedControlOption), null);
+
+    public string Text
+    {
+        get => (string)GetValue(TextProperty);
+        set => SetValue(TextProperty, value);
+    }
+}

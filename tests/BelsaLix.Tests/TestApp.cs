@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using BelsaLix.Core;
+using BelsaLix.Host;
+using BelsaLix.Server;
+using Xamarin.Essentials;
+using Xamarin.Forms.Platform.Text;
+
+namespace BelsaLix.Tests
+{
+    /// <summary>
+    /// Starts the app in-process as the host does, in a fresh app-data folder, with the server
+    /// stand-in on a free loopback port working on a copy of its data.
+    /// </summary>
+    public sealed class TestApp : IDisposable
+    {
+        public string AppData { get; } = Path.Combine(Path.GetTempPath(), "belsalix-test-" + Guid.NewGuid().ToString("N"));
+
+        public StubServer Server { get; }
+
+        public FormsApp App { get; private set; }
+
+        public TextScreen Screen { get; private set; }
+
+        public TestApp(bool withServer = true)
+        {
+            Directory.CreateDirectory(AppData);
+            if (withServer)
+            {
+                var data = Path.Combine(AppData, "server");
+                CopyDirectory(Path.Combine(AppContext.BaseDirectory, "data"), data);
+                Server = new StubServer(data);
+                Server.Start();
+            }
+
+            // Settings written before the start go where the app will read them.
+            FileSystem.AppDataDirectory = AppData;
+        }
+
+        /// <param name="replaceServices">registers test doubles in place of platform services</param>
+        public TestApp Start(Action replaceServices = null)
+        {
+            App = HostApp.Start(new HostSettings
+            {
+                AppDataDirectory = AppData,
+                ServerAddress = Server?.Address ?? "http://127.0.0.1:9/"
+            }, replaceServices);
+            Screen = new TextScreen(App);
+            return this;
+        }
+
+        /// <summary>
+        /// Types a line as the host's user does; fails on an error answer.
+        /// </summary>
+        public string Do(string line)
+        {
+            var error = Screen.Execute(line);
+            if (error != null)
+                throw new InvalidOperationException(error + "\n" + Screen.Render());
+            return Screen.Render();
+        }
+
+        public void Dispose()
+        {
+            Server?.Dispose();
+        }
+
+        private static void CopyDirectory(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (var file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                var target = Path.Combine(to, Path.GetRelativePath(from, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+        }
+    }
+}

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -10,12 +12,12 @@ namespace BelsaLix.Host.Platform
 {
     /// <summary>
     /// The data database lives in the app-data folder. As the phone copies its asset, it is made
-    /// from the seed script shipped in the core on the first start, and again when the shipped seed
+    /// from the seed scripts shipped in the core (src/Database/*.sql) on the first start, and again when the shipped seed
     /// changed; the map files lie in its "maps" folder.
     /// </summary>
     public class SQLiteService : ISQLiteService
     {
-        private const string SeedResource = "BelsaLix.Core.Database.data.sql";
+        private const string SeedPrefix = "BelsaLix.Core.Database.";
 
         private readonly Dictionary<string, SQLiteConnection> _connections = new Dictionary<string, SQLiteConnection>();
         private readonly Dictionary<string, SQLiteAsyncConnection> _asyncConnections = new Dictionary<string, SQLiteAsyncConnection>();
@@ -76,13 +78,16 @@ namespace BelsaLix.Host.Platform
 
         private void CreateFromSeed(string path)
         {
-            string script;
-            using (var stream = typeof(BelsaLix.Core.MvxApp).Assembly.GetManifestResourceStream(SeedResource))
-            using (var reader = new StreamReader(stream))
-                script = reader.ReadToEnd();
+            var core = typeof(BelsaLix.Core.MvxApp).Assembly;
+            var script = new StringBuilder();
+            foreach (var name in core.GetManifestResourceNames().Where(n => n.StartsWith(SeedPrefix) && n.EndsWith(".sql")).OrderBy(n => n, StringComparer.Ordinal))
+            {
+                using var reader = new StreamReader(core.GetManifestResourceStream(name));
+                script.AppendLine(reader.ReadToEnd());
+            }
 
             var hashFile = path + ".seed";
-            var hash = System.Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(script)));
+            var hash = System.Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(script.ToString())));
             if (File.Exists(path) && File.Exists(hashFile) && File.ReadAllText(hashFile) == hash)
                 return;
 
@@ -96,7 +101,7 @@ namespace BelsaLix.Host.Platform
 
             using (var connection = new SQLiteConnection(path))
             {
-                var result = SQLitePCL.raw.sqlite3_exec(connection.Handle, script, out var error);
+                var result = SQLitePCL.raw.sqlite3_exec(connection.Handle, script.ToString(), out var error);
                 if (result != SQLitePCL.raw.SQLITE_OK)
                     throw SQLiteException.New((SQLite3.Result)result, error);
             }

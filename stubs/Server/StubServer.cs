@@ -12,7 +12,22 @@ using Newtonsoft.Json.Linq;
 
 namespace BelsaLix.Server
 {
-    public class StubServer : IDisposable
+    /// <summary>
+    /// Marks a method of the server as the handler of a path; it takes the request's context and
+    /// answers it. Each area of the app adds its routes in a partial file of its own.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class RouteAttribute : Attribute
+    {
+        public string Path { get; }
+
+        public RouteAttribute(string path)
+        {
+            Path = path;
+        }
+    }
+
+    public partial class StubServer : IDisposable
     {
         private readonly HttpListener _listener = new HttpListener();
         private readonly object _fileLock = new object();
@@ -70,7 +85,7 @@ namespace BelsaLix.Server
                 }
                 catch (Exception e)
                 {
-                    Reply(context, 500, "text/plain", Encoding.UTF8.GetBytes(e.Message));
+                    Reply(context, 500, "text/plain", Encoding.UTF8.GetBytes((e.InnerException ?? e).Message));
                 }
             }
         }
@@ -78,19 +93,28 @@ namespace BelsaLix.Server
         private void Handle(HttpListenerContext context)
         {
             var path = context.Request.Url.AbsolutePath.TrimEnd('/');
-            var query = context.Request.QueryString;
+            var route = typeof(StubServer).GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                .FirstOrDefault(m => m.GetCustomAttributes(typeof(RouteAttribute), false).Cast<RouteAttribute>().Any(r => r.Path == path));
 
-            switch (path)
+            if (route == null)
             {
-                case "/referral/verify":
-                    ReplyText(context, VerifyReferralId(query["id"]) ? "true" : "false");
-                    return;
-                case "/referral/count":
-                    ReplyText(context, CountReferrals(query["id"]).ToString());
-                    return;
+                Reply(context, 404, "text/plain", Encoding.UTF8.GetBytes("not found"));
+                return;
             }
 
-            Reply(context, 404, "text/plain", Encoding.UTF8.GetBytes("not found"));
+            route.Invoke(this, new object[] { context });
+        }
+
+        [Route("/referral/verify")]
+        private void VerifyReferral(HttpListenerContext context)
+        {
+            ReplyText(context, VerifyReferralId(context.Request.QueryString["id"]) ? "true" : "false");
+        }
+
+        [Route("/referral/count")]
+        private void CountReferral(HttpListenerContext context)
+        {
+            ReplyText(context, CountReferrals(context.Request.QueryString["id"]).ToString());
         }
 
         /// <summary>
@@ -126,18 +150,18 @@ namespace BelsaLix.Server
             }
         }
 
-        private JObject ReadJson(string file)
+        protected JObject ReadJson(string file)
         {
             var path = Path.Combine(DataDirectory, file);
             return File.Exists(path) ? JObject.Parse(File.ReadAllText(path)) : new JObject();
         }
 
-        private static void ReplyText(HttpListenerContext context, string text)
+        protected static void ReplyText(HttpListenerContext context, string text)
         {
             Reply(context, 200, "text/plain", Encoding.UTF8.GetBytes(text));
         }
 
-        private static void Reply(HttpListenerContext context, int status, string contentType, byte[] body)
+        protected static void Reply(HttpListenerContext context, int status, string contentType, byte[] body)
         {
             context.Response.StatusCode = status;
             context.Response.ContentType = contentType;

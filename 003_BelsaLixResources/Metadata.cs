@@ -90,6 +90,12 @@ namespace BelsaLix.Resources
 				.Concat(SubscriptionPeriods.Select(period => ProductPrefix + "suballfullunlock." + period)));
 
 		/// <summary>
+		/// The tips (consumable, they unlock nothing), smallest first.
+		/// </summary>
+		public static ICollection<string> InAppPurchaseTipProductIdentifiers { get; } = ReadOnly(
+			new[] { "tiptiny", "tipsmall", "tipbig", "tipglorious" }.Select(tip => ProductPrefix + tip));
+
+		/// <summary>
 		/// Referral count reached → tokens granted.
 		/// </summary>
 		public static IDictionary<int, IEnumerable<string>> AffiliateUnlockMapping { get; } = new ReadOnlyDictionary<int, IEnumerable<string>>(

@@ -11,6 +11,9 @@ namespace BelsaLix.Core.Pages
 {
     public partial class InAppPurchasingPage : MvxContentPage<InAppPurchasingViewModel>
     {
+        private Grid ContentGrid;
+        private CheckBox SponsorCheckbox;
+
         /// <summary>
         /// Builds the page in code; the grid's six Auto rows must match the row indexes 0 to 5 set
         /// on the children below.
@@ -209,6 +212,20 @@ namespace BelsaLix.Core.Pages
             rootGrid.Children.Add(infoLayout);
 
             Content = rootGrid;
+        }
+
+        /// <summary>
+        /// The templates of the unlock and the tip products: both make the product row.
+        /// </summary>
+        private class rc
+        {
+            public InAppPurchasingPage root;
+
+            public View LoadDataTemplate() => root.LoadProductItemView();
+        }
+
+        private class rd : rc
+        {
         }
 
         /// <summary>

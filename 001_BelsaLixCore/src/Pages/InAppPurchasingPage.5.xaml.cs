@@ -12,8 +12,6 @@ using Xamarin.Forms.Xaml;
 namespace BelsaLix.Core.Pages
 {
     [SuppressMessage("ReSharper", "UnusedMember.Global")]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
     public partial class InAppPurchasingPage : MvxContentPage<InAppPurchasingViewModel>
     {
         /// <summary>
@@ -109,13 +107,6 @@ namespace BelsaLix.Core.Pages
             grid.Children.Add(purchasedLabel);
 
             return grid;
-        }
-
-        private static string Translate(string key)
-        {
-            // Uses the XAML translate extension from code; it is given no service provider, so it
-            // must not depend on one.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Linq;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 
@@ -11,8 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BelsaLix.Core.Pages {
 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxTabbedPagePresentation(TabbedPosition.Tab, WrapInNavigationPage = false)]
     public partial class InAppPurchasingSubscriptionPage : MvxContentPage<InAppPurchasingSubscriptionViewModel> {
 
         /// <summary>
@@ -157,6 +156,35 @@ namespace BelsaLix.Core.Pages {
                 entryGrid.Children.Add(infoLabel);
 
                 return entryGrid;
+            });
+        }
+
+        /// <summary>
+        /// Builds the row of one billing period (a SelectablePurchasableProduct): its mark and
+        /// "price / name"; tapping the row chooses it in place of the plan's other periods.
+        /// </summary>
+        private DataTemplate CreateProductTemplate() {
+            return new DataTemplate(() => {
+                var row = new StackLayout { Orientation = StackOrientation.Horizontal };
+
+                var mark = new CheckBox { InputTransparent = true, VerticalOptions = LayoutOptions.Center };
+                mark.SetBinding(CheckBox.IsCheckedProperty, nameof(SelectablePurchasableProduct.IsSelected), BindingMode.OneWay);
+                row.Children.Add(mark);
+
+                var selectionLabel = new Label { VerticalOptions = LayoutOptions.Center };
+                selectionLabel.SetBinding(Label.TextProperty, nameof(SelectablePurchasableProduct.SelectionText));
+                row.Children.Add(selectionLabel);
+
+                var selectTap = new TapGestureRecognizer();
+                selectTap.Tapped += (sender, e) => {
+                    var product = (SelectablePurchasableProduct)row.BindingContext;
+                    foreach (var period in ViewModel.Subscriptions.Single(s => s.Products.Contains(product)).Products) {
+                        period.IsSelected = period == product;
+                    }
+                };
+                row.GestureRecognizers.Add(selectTap);
+
+                return row;
             });
         }
     }

@@ -4,7 +4,7 @@ using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using BelsaLix.Core.Controls;
 using BelsaLix.Core.ViewModels;
-using BelsaLix.Resources;
+using BelsaLix.Core.Resources;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Color = Xamarin.Forms.Color;
@@ -71,7 +71,7 @@ namespace BelsaLix.Core.Pages
                 BackgroundColor = Color.Transparent
             };
             subscriptionsStack.SetBinding(ItemsStack.ItemsSourceProperty, "Subscriptions");
-            subscriptionsStack.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(LoadSubscriptionTemplate));
+            subscriptionsStack.SetValue(ItemsStack.ItemTemplateProperty, CreateSubscriptionTemplate());
             Grid.SetRow(subscriptionsStack, 1);
 
             var manageButton = new Button
@@ -179,6 +179,7 @@ namespace BelsaLix.Core.Pages
                 Margin = new Thickness(0),
                 Padding = new Thickness(0)
             };
+            SubscriptionTermsBackground.SetBinding(VisualElement.IsVisibleProperty, "ShowInfo");
             var hideTap = new TapGestureRecognizer();
             hideTap.SetBinding(TapGestureRecognizer.CommandProperty, "HideInfoCommand");
             SubscriptionTermsBackground.GestureRecognizers.Add(hideTap);

@@ -8,6 +8,7 @@ using BelsaLix.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
 using BelsaLix.Core.Extensions;
 using Xamarin.Essentials;
+using VisualElement = Xamarin.Forms.VisualElement;
 
 namespace BelsaLix.Core.Pages
 {

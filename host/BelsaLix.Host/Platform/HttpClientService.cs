@@ -2,11 +2,12 @@ using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using BelsaLix.Core.DependencyServices;
+using Newtonsoft.Json.Linq;
 
 namespace BelsaLix.Host.Platform
 {
     /// <summary>
-    /// Calls the referral server at the address of the host's settings.
+    /// Calls the app's servers (referrals, sponsors) at the address of the host's settings.
     /// </summary>
     public class HttpClientService : IHttpClientService
     {
@@ -27,6 +28,11 @@ namespace BelsaLix.Host.Platform
         {
             var answer = await _client.GetStringAsync("referral/count?id=" + Uri.EscapeDataString(uniqueID));
             return int.TryParse(answer.Trim(), out var count) ? count : 0;
+        }
+
+        public async Task<JObject> GetSponsors()
+        {
+            return JObject.Parse(await _client.GetStringAsync("sponsors"));
         }
     }
 }

@@ -63,6 +63,13 @@ namespace BelsaLix.Tests
         public void Dispose()
         {
             Server?.Dispose();
+            try
+            {
+                Directory.Delete(AppData, true);
+            }
+            catch (IOException)
+            {
+            }
         }
 
         private static void CopyDirectory(string from, string to)

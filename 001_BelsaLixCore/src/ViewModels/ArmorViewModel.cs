@@ -58,9 +58,9 @@ namespace BelsaLix.Core.ViewModels
 			});
 			DowngradeCommand = new MvxCommand<Armor>(armor =>
 			{
-				// Levels stay between NotFound and the piece's MaxProgress; steps beyond either
+				// Levels stay between None and the piece's MaxProgress; steps beyond either
 				// end are ignored.
-				if (armor.Progress > Armor.ProgressState.NotFound)
+				if (armor.Progress > Armor.ProgressState.None)
 				{
 					armor.Progress -= 1;
 				}
@@ -186,9 +186,9 @@ namespace BelsaLix.Core.ViewModels
 				_isProgressStoring = true;
 
 				var progressData = new SafeDictionary<string, Armor.ProgressState>();
-				// Only pieces above NotFound are kept, plus the changed key even if it went back
-				// to NotFound.
-				foreach (var e in AllData.Where(e => e.Progress > Armor.ProgressState.NotFound))
+				// Only pieces above None are kept, plus the changed key even if it went back
+				// to None.
+				foreach (var e in AllData.Where(e => e.Progress > Armor.ProgressState.None))
 				{
 					progressData[e.Key] = e.Progress;
 				}
@@ -226,8 +226,7 @@ namespace BelsaLix.Core.ViewModels
 						data.Add(mode, new Dictionary<int, IDictionary<string, Armor.ProgressState>> { { slot, progressData } });
 					}
 
-					var progress = JsonConvert.SerializeObject(data);
-					appSettings.ArmorProgress = progress;
+					appSettings.ArmorProgress = JsonConvert.SerializeObject(data);
 				}
 			}
 			finally

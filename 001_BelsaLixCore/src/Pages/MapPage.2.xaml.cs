@@ -137,7 +137,7 @@ namespace BelsaLix.Core.Pages
             
             // The banner is shown only while the map level grid is hidden, so the two never take
             // the same space at once.
-            AdMobGrid.SetBinding(Grid.IsVisibleProperty, new Binding(nameof(ViewModel.ShowMapLevel), converter: new InvertedBoolConverter()));
+            AdMobGrid.SetBinding(Grid.IsVisibleProperty, new Binding(nameof(ViewModel.ShowMapLevel), converter: new Converters.NegateBooleanConverter()));
             // The ad unit id comes from the map setup, so each map can use its own banner id.
             AdMobView.SetBinding(AdMobView.AdUnitIdProperty, new Binding(nameof(ViewModel.MapCoreSetup) + "." + nameof(ViewModel.MapCoreSetup.AdMobBannerId)));
             

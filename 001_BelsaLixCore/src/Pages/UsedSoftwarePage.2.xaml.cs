@@ -65,11 +65,11 @@ namespace BelsaLix.Core.Pages
 			// elsewhere.
 			var librariesSection = new TableSection ("Libraries and Frameworks");
 
-			SettingsActionCell CreateSoftwareCell (string text, string url)
+			SettingsTextCell CreateSoftwareCell (string text, string url)
 			{
 				// The URL travels as CommandParameter, so OpenUrlCommand receives the string of
 				// the tapped cell.
-				var cell = new SettingsActionCell { Text = text, CommandParameter = url };
+				var cell = new SettingsTextCell { Text = text, CommandParameter = url };
 				// The binding has no explicit source, so it resolves against the page's binding
 				// context, the UsedSoftwareViewModel.
 				cell.SetBinding (TextCell.CommandProperty, new Binding ("OpenUrlCommand"));

@@ -22,7 +22,7 @@ namespace BelsaLix.Core.Pages
             // Android spacer loop so each spacer stays the last row.
             foreach (var library in Xamarin.Forms.DependencyService.Get<DependencyServices.ICoreService>().GetUsedLibraries())
             {
-                var settingCell = new Controls.SettingsActionCell
+                var settingCell = new Controls.SettingsTextCell
                 {
                     Text = GetLibraryName(library.Name, library.UsedVersion),
                     Detail = library.Description,

@@ -1,5 +1,7 @@
 // Stand-in for DLToolkit.Forms.Controls.FlowListView (not served here): a list in columns, shown here as one item per row.
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using Xamarin.Forms;
 
 namespace DLToolkit.Forms.Controls;
@@ -10,7 +12,7 @@ public class FlowListView : ListView
 {
     public static readonly BindableProperty FlowItemsSourceProperty =
         BindableProperty.Create(nameof(FlowItemsSource), typeof(IList), typeof(FlowListView), null,
-            propertyChanged: (bindable, oldValue, newValue) => ((FlowListView)bindable).ItemsSource = (IList)newValue);
+            propertyChanged: (bindable, oldValue, newValue) => ((FlowListView)bindable).ShowItems());
 
     public static readonly BindableProperty FlowColumnTemplateProperty =
         BindableProperty.Create(nameof(FlowColumnTemplate), typeof(DataTemplate), typeof(FlowListView), null,
@@ -26,6 +28,31 @@ public class FlowListView : ListView
         BindableProperty.Create(nameof(FlowColumnCount), typeof(int), typeof(FlowListView), 0);
 
     public FlowListView() => ResetCells();
+
+    /// <summary>
+    /// A grouped source's groups are shown as groups whose Key is the source's group, as the
+    /// group header templates bind Key.
+    /// </summary>
+    public sealed class FlowGroup : List<object>
+    {
+        public object Key { get; }
+
+        public FlowGroup(IEnumerable group) : base(group.Cast<object>()) => Key = group;
+    }
+
+    void ShowItems()
+    {
+        ItemsSource = IsGroupingEnabled && FlowItemsSource != null
+            ? FlowItemsSource.Cast<IEnumerable>().Select(group => new FlowGroup(group)).ToList()
+            : FlowItemsSource;
+    }
+
+    protected override void OnPropertyChanged(string propertyName = null)
+    {
+        base.OnPropertyChanged(propertyName);
+        if (propertyName == IsGroupingEnabledProperty.PropertyName)
+            ShowItems();
+    }
 
     /// <summary>Nothing to prepare off-device; kept because the app calls it at start-up.</summary>
     public static void Init()

@@ -12,16 +12,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BelsaLix.Core.Pages
 {
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ArmorPage : MvxContentPage<ArmorViewModel>
     {
-        public ArmorPage ()
-        {
-            // Must run before binding, since it creates DataListView and AdMobView.
-            InitializeComponent ();
-        }
-
         /// <summary>
         /// Builds the page in code: converters and templates go into Resources first, because the
         /// list view later reads the entry and header templates.
@@ -39,14 +31,14 @@ namespace BelsaLix.Core.Pages
                 TrueValue = Application.Current.Resources["ActiveColor"],
                 FalseValue = Application.Current.Resources["DefaultTextColor"]
             };
-            Resources.Add("BooleanToColorConverter", booleanToColorConverter);
+            Application.Current.Resources["BooleanToColorConverter"] = booleanToColorConverter;
 
             var booleanToFontAttributeConverter = new BooleanToObjectConverter
             {
                 TrueValue = FontAttributes.Bold,
                 FalseValue = FontAttributes.None
             };
-            Resources.Add("BooleanToFontAttributeConverter", booleanToFontAttributeConverter);
+            Application.Current.Resources["BooleanToFontAttributeConverter"] = booleanToFontAttributeConverter;
 
             var buttonStyle = new Style(typeof(Button));
             buttonStyle.Setters.Add(new Setter { Property = BackgroundColorProperty, Value = new DynamicResource("DarkBackgroundColor") });
@@ -105,7 +97,7 @@ namespace BelsaLix.Core.Pages
 
             var loadingLabel = new Label();
             loadingLabel.SetBinding(Label.TextProperty, new Binding("LoadingMessage", source: AdMobView));
-            loadingLabel.SetBinding(MarginProperty, new Binding("Margin", source: AdMobView));
+            loadingLabel.SetBinding(View.MarginProperty, new Binding("Margin", source: AdMobView));
             loadingLabel.SetBinding(HeightRequestProperty, new Binding("HeightRequest", source: AdMobView));
             loadingLabel.VerticalTextAlignment = TextAlignment.Center;
             loadingLabel.HorizontalTextAlignment = TextAlignment.Center;

@@ -9,21 +9,8 @@ using BelsaLix.Core.Effects;
 
 namespace BelsaLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(
-        WrapInNavigationPage = true,
-        Position = MasterDetailPosition.Detail)]
     public partial class ArmorPage : MvxContentPage<ArmorViewModel>
     {
-        public ArmorPage()
-        {
-            InitializeComponent();
-
-            // Bound through "ViewModel." because the page's binding context is the page itself
-            // here.
-            SetBinding(TitleProperty, new Binding("ViewModel.Title"));
-        }
-
         private DataTemplate CreateGroupHeaderTemplate()
         {
             return new DataTemplate(() =>

@@ -10,8 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BelsaLix.Core.Pages
 {
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ArmorPage : MvxContentPage<ArmorViewModel>
     {
         private sealed partial class ArmorItemTemplate

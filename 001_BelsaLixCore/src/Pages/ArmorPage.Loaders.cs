@@ -1,0 +1,33 @@
+using BelsaLix.Core.Controls;
+using Xamarin.Forms;
+
+namespace BelsaLix.Core.Pages
+{
+    /// <summary>
+    /// The named views and the two template loaders that InitializeComponent (ArmorPage.2) uses:
+    /// the set header (ArmorPage.3) and the armor card (ArmorPage.4).
+    /// </summary>
+    public partial class ArmorPage
+    {
+        private ArmorPage Page;
+        private ExtendedFlowListView DataListView;
+        private Grid AdMobGrid;
+        private AdMobView AdMobView;
+
+        private sealed class pw
+        {
+            internal object[] parentValues;
+            internal ArmorPage root;
+
+            internal object LoadDataTemplate() => root.CreateGroupHeaderTemplate().CreateContent();
+        }
+
+        private sealed class px
+        {
+            internal object[] parentValues;
+            internal ArmorPage root;
+
+            internal object LoadDataTemplate() => new ArmorItemTemplate().LoadDataTemplate();
+        }
+    }
+}

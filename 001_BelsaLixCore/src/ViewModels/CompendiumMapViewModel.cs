@@ -10,11 +10,6 @@ using MvvmCross.ViewModels;
 
 namespace BelsaLix.Core.ViewModels
 {
-    /// <summary>
-    /// Any of the values may be null, and the receiver handles that.
-    /// </summary>
-    public delegate void NavigateToMapPosition(object sender, double? longitude, double? latitude, double? resolution);
-
     public class CompendiumMapViewModel : MvxViewModel<CompendiumEntry>
     {
         private readonly IAppSettings _settings;

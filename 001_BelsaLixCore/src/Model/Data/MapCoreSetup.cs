@@ -27,6 +27,18 @@ namespace BelsaLix.Core.Model.Data
         public bool UsePreviousMapPosition { get; set; }
 
         /// <summary>
+        /// The zoom slider's range: the widest zoom of the map is 0, the closest 1.
+        /// </summary>
+        public double Lowest => 0;
+
+        public double Highest => 1;
+
+        /// <summary>
+        /// The ad unit of the banner below the map; none is set, so the banner shows no ad.
+        /// </summary>
+        public string AdMobBannerId { get; set; }
+
+        /// <summary>
         /// Start view comes from the saved position when given, else from the map, else 0,0 and
         /// resolution 4.
         /// </summary>

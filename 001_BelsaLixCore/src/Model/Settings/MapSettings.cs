@@ -5,7 +5,7 @@ namespace BelsaLix.Core.Model.Settings
 {
     /// <summary>
     /// Map state kept in the settings as one JSON document: the downloaded map files, the last used
-    /// overworld and the stored positions per map.
+    /// overworld, the stored positions per map and the saved map filter.
     /// </summary>
     public class MapSettings
     {
@@ -14,6 +14,11 @@ namespace BelsaLix.Core.Model.Settings
         public string LastUsedOverworld { get; set; }
 
         public Dictionary<string, Position> Positions { get; set; } = new Dictionary<string, Position>();
+
+        /// <summary>
+        /// The saved map filter: the chosen value index of each filter row, by its key.
+        /// </summary>
+        public Dictionary<string, int> Filters { get; set; } = new Dictionary<string, int>();
 
         public void Load(string json)
         {

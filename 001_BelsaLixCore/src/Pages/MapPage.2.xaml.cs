@@ -45,35 +45,35 @@ namespace BelsaLix.Core.Pages
                 NavigationPage.SetTitleView(this, new StackLayout { Orientation = StackOrientation.Horizontal, Children = { titleLabel, searchBar } });
 
                 var filterItem = new ToolbarItem { Text = "Filter" };
-                filterItem.SetBinding(MenuItem.CommandProperty, new Binding(nameof(ViewModel.ShowMapFilterCommand)));
+                filterItem.SetBinding(ToolbarItem.CommandProperty, new Binding(nameof(ViewModel.ShowMapFilterCommand)));
                 ToolbarItems.Add(filterItem);
             }
 
             #endregion
 
             // Set CoreSetup
-            MapsuiMap.SetBinding(MapsuiMap.CoreSetupProperty, new Binding(nameof(ViewModel.MapCoreSetup)));
+            MapsuiMap.SetBinding(MapsuiMap.MapCoreSetupProperty, new Binding(nameof(ViewModel.MapCoreSetup)));
             // The zoom slider range follows the current map setup. The path resolves to
             // "MapCoreSetup.Lowest", so it updates when MapCoreSetup is replaced.
             ZoomSlider.SetBinding(Slider.MinimumProperty, new Binding(nameof(ViewModel.MapCoreSetup) + "." + nameof(ViewModel.MapCoreSetup.Lowest)));
             ZoomSlider.SetBinding(Slider.MaximumProperty, new Binding(nameof(ViewModel.MapCoreSetup) + "." + nameof(ViewModel.MapCoreSetup.Highest)));
 
             // Set Map Position -> save after closing page
-            MapsuiMap.SetBinding(MapsuiMap.PositionProperty, new Binding(nameof(ViewModel.MapPosition), BindingMode.OneWayToSource));
+            MapsuiMap.SetBinding(MapsuiMap.MapPositionProperty, new Binding(nameof(ViewModel.MapPosition), BindingMode.OneWayToSource));
 
             // add data items -> command is not reliable
-            MapsuiMap.SetBinding(MapsuiMap.LabelsProperty, new Binding(nameof(ViewModel.MapLabels)));
-            MapsuiMap.SetBinding(MapsuiMap.MarkersProperty, new Binding(nameof(ViewModel.MapMarkers)));
+            MapsuiMap.SetBinding(MapsuiMap.MapLabelsProperty, new Binding(nameof(ViewModel.MapLabels)));
+            MapsuiMap.SetBinding(MapsuiMap.MapMarkersProperty, new Binding(nameof(ViewModel.MapMarkers)));
             // TwoWay: the map control can write its entry collection back to the view model, not
             // only read it.
-            MapsuiMap.SetBinding(MapsuiMap.EntriesProperty, new Binding(nameof(ViewModel.MapEntries), BindingMode.TwoWay));
+            MapsuiMap.SetBinding(MapsuiMap.MapEntriesProperty, new Binding(nameof(ViewModel.MapEntries), BindingMode.TwoWay));
             MapsuiMap.SetBinding(MapsuiMap.LinesProperty, new Binding(nameof(ViewModel.MapLines)));
 
             // handle if done in VM
             MapsuiMap.SetBinding(MapsuiMap.RegionFiltersProperty, new Binding(nameof(ViewModel.RegionFilters)));
             // The marker type chosen with the user marker buttons decides what the map places
             // next.
-            MapsuiMap.SetBinding(MapsuiMap.CurrentUserMarkerTypeProperty, new Binding(nameof(ViewModel.UserMarkerTypeToPlace)));
+            MapsuiMap.SetBinding(MapsuiMap.UserMarkerTypeToPlaceProperty, new Binding(nameof(ViewModel.UserMarkerTypeToPlace)));
             
             // Set them again, when targeted from another page
             MapsuiMap.SetBinding(MapsuiMap.MapEntryTappedCommandProperty, new Binding(nameof(ViewModel.MapEntryTappedCommand)));
@@ -86,7 +86,7 @@ namespace BelsaLix.Core.Pages
 
             MapLevelGrid.SetBinding(Grid.IsVisibleProperty, new Binding(nameof(ViewModel.ShowMapLevel)));
             MapLevelStack.SetBinding(ItemsStack.ItemsSourceProperty, new Binding(nameof(ViewModel.MapLevels)));
-            ShowUserMarkersButton.SetBinding(TintedImageButton.IsVisibleProperty, new Binding(nameof(ViewModel.ShowMapLevelIcon)));
+            ShowUserMarkersButton.SetBinding(TintedImageButton.IsVisibleProperty, new Binding(nameof(ViewModel.ShowAddUserMarker)));
             MapLevelUpButton.SetBinding(CommandGrid.CommandProperty, new Binding(nameof(ViewModel.NavigateLevelCommand)));
             // Both level buttons share NavigateLevelCommand. Only the key from the map setup tells
             // up from down.
@@ -137,7 +137,7 @@ namespace BelsaLix.Core.Pages
             
             // The banner is shown only while the map level grid is hidden, so the two never take
             // the same space at once.
-            AdMobGrid.SetBinding(Grid.IsVisibleProperty, new Binding(nameof(ViewModel.ShowMapLevel), converter: new InvertedBoolConverter()));
+            AdMobGrid.SetBinding(Grid.IsVisibleProperty, new Binding(nameof(ViewModel.ShowMapLevel), converter: new Converters.NegateBooleanConverter()));
             // The ad unit id comes from the map setup, so each map can use its own banner id.
             AdMobView.SetBinding(AdMobView.AdUnitIdProperty, new Binding(nameof(ViewModel.MapCoreSetup) + "." + nameof(ViewModel.MapCoreSetup.AdMobBannerId)));
             

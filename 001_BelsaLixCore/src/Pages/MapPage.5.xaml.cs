@@ -9,9 +9,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BelsaLix.Core.Pages
 {
-  [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
 
-  [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class MapPage : MvxContentPage<MapViewModel>
   {
     private sealed partial class FilterEntryTemplate

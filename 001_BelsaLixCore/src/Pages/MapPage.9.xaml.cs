@@ -7,8 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BelsaLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class MapPage : MvxContentPage<MapViewModel>
     {
         /// <summary>

@@ -257,7 +257,7 @@ namespace BelsaLix.Core.Pages
       {
         _cancelHideUserMarkerButton = true;
 
-        ShowUserMarkersButton.FadeTo(0, duration: 250).ContinueWith(t =>
+        ShowUserMarkersButton.FadeTo(0, length: 250).ContinueWith(t =>
         {
           // ContinueWith may run off the UI thread, so the visibility change is marshalled back to
           // the main thread.
@@ -272,8 +272,8 @@ namespace BelsaLix.Core.Pages
           int localCounter = counter;
 
           MainThread.BeginInvokeOnMainThread(() => _userMarkerButtons[localCounter].IsVisible = true);
-          _userMarkerButtons[counter].FadeTo(1, duration: 250);
-          _userMarkerButtons[counter].TranslateTo((deltaWidth * counter) + (deltaWidth - ShowUserMarkersButton.Width) / 2, _userMarkerButtons[counter].TranslationY, duration: 250);
+          _userMarkerButtons[counter].FadeTo(1, length: 250);
+          _userMarkerButtons[counter].TranslateTo((deltaWidth * counter) + (deltaWidth - ShowUserMarkersButton.Width) / 2, _userMarkerButtons[counter].TranslationY, length: 250);
         }
 
         // Cleared so the timer below can run. Hiding the buttons sets it again, which stops the
@@ -305,13 +305,13 @@ namespace BelsaLix.Core.Pages
 
       MainThread.BeginInvokeOnMainThread(() => InfoLabel.IsVisible = true);
 
-      InfoLabel.FadeTo(1, duration: 250).ContinueWith(t =>
+      InfoLabel.FadeTo(1, length: 250).ContinueWith(t =>
       {
         return Task.Delay(TimeSpan.FromSeconds(3)).ContinueWith(task =>
         {
           // The label stays for 3 seconds after fading in, then fades out and is hidden on the
           // main thread.
-          MainThread.BeginInvokeOnMainThread(() => InfoLabel.FadeTo(0, duration: 250).ContinueWith(x => MainThread.BeginInvokeOnMainThread(() => InfoLabel.IsVisible = false)));
+          MainThread.BeginInvokeOnMainThread(() => InfoLabel.FadeTo(0, length: 250).ContinueWith(x => MainThread.BeginInvokeOnMainThread(() => InfoLabel.IsVisible = false)));
         });
       });
     }
@@ -324,15 +324,15 @@ namespace BelsaLix.Core.Pages
       // Restored from ShowAddUserMarker, so the button stays hidden when adding markers is turned
       // off.
       MainThread.BeginInvokeOnMainThread(() => ShowUserMarkersButton.IsVisible = ViewModel.ShowAddUserMarker);
-      ShowUserMarkersButton.FadeTo(1, duration: 250);
+      ShowUserMarkersButton.FadeTo(1, length: 250);
       double deltaWidth = (ControlGrid.Width / _userMarkerButtons.Length);
       // All buttons collapse onto the last slot, for example 60 * 5 + 8 = 308, where the show
       // button sits.
       double displacement = deltaWidth * (_userMarkerButtons.Length - 1) + (deltaWidth - ShowUserMarkersButton.Width) / 2;
       foreach (var button in _userMarkerButtons)
       {
-        button.TranslateTo(displacement, button.TranslationY, duration: 250);
-        button.FadeTo(0, duration: 250).ContinueWith(t =>
+        button.TranslateTo(displacement, button.TranslationY, length: 250);
+        button.FadeTo(0, length: 250).ContinueWith(t =>
         {
           MainThread.BeginInvokeOnMainThread(() => button.IsVisible = false);
         });

@@ -153,6 +153,8 @@ namespace Mapsui.Layers
 
         public void Add(ILayer layer) => _layers.Add(layer);
 
+        public void Insert(int index, ILayer layer) => _layers.Insert(index, layer);
+
         public void Remove(ILayer layer) => _layers.Remove(layer);
 
         public void Clear() => _layers.Clear();

@@ -282,7 +282,7 @@ namespace Xamarin.Forms.Platform.Text
                     {
                         var name = AutomationProperties.GetName(image) ?? ImageName(image.Source) ?? "image";
                         Line($"[image {name}]");
-                        Leaf($"[image {name}]", tap, image.IsEnabled);
+                        Leaf($"{_lastLabel} [image {name}]", tap, image.IsEnabled, $"[image {name}]");
                     }
                     break;
                 case BoxView _:
@@ -338,7 +338,7 @@ namespace Xamarin.Forms.Platform.Text
             {
                 var name = AutomationProperties.GetName(view) ?? ImageName(source) ?? "image";
                 Line($"[image {name}]");
-                Leaf($"[image {name}]", tap, view.IsEnabled);
+                Leaf($"{_lastLabel} [image {name}]", tap, view.IsEnabled, $"[image {name}]");
             }
         }
 

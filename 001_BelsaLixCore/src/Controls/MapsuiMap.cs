@@ -138,10 +138,12 @@ namespace BelsaLix.Core.Controls
         /// </summary>
         public void UpdateSingleLayer(string type)
         {
-            var layer = _map.Layers.FirstOrDefault(l => l.Name == type);
-            if (layer != null)
-                _map.Layers.Remove(layer);
-            AddEntryLayer(type);
+            var index = _map.Layers.ToList().FindIndex(l => l.Name == type);
+            if (index < 0)
+                return;
+
+            _map.Layers.Remove(_map.Layers.ElementAt(index));
+            _map.Layers.Insert(index, CreateEntryLayer(type));
             ShowFeatures();
         }
 
@@ -179,31 +181,30 @@ namespace BelsaLix.Core.Controls
             foreach (var type in (MapEntries ?? new MapEntry[0]).Select(e => e.Type).Distinct()
                 .OrderBy(t => MapMarkers?.FirstOrDefault(m => m.Type == t)?.DrawingOrder ?? 0))
             {
-                AddEntryLayer(type);
+                _map.Layers.Add(CreateEntryLayer(type));
             }
 
-            AddLayer("labels", (MapLabels ?? new MapLabel[0]).Select(l => CreateFeature(l.Longitude, l.Latitude, "label", l)), false);
-            AddLayer("lines", (Lines ?? new RegionFilter[0]).Select(r => CreateFeature(0, 0, "line", r)), false);
-            AddLayer("regions", (RegionFilters ?? new RegionFilter[0]).Select(r => CreateFeature(0, 0, "region", r)), false);
+            _map.Layers.Add(CreateLayer("labels", (MapLabels ?? new MapLabel[0]).Select(l => CreateFeature(l.Longitude, l.Latitude, "label", l)), false));
+            _map.Layers.Add(CreateLayer("lines", (Lines ?? new RegionFilter[0]).Select(r => CreateFeature(0, 0, "line", r)), false));
+            _map.Layers.Add(CreateLayer("regions", (RegionFilters ?? new RegionFilter[0]).Select(r => CreateFeature(0, 0, "region", r)), false));
             ShowFeatures();
         }
 
-        private void AddEntryLayer(string type)
+        private MemoryLayer CreateEntryLayer(string type)
         {
             var marker = MapMarkers?.FirstOrDefault(m => m.Type == type);
-            var layer = AddLayer(type, (MapEntries ?? new MapEntry[0]).Where(e => e.Type == type).Select(e => CreateFeature(e.Longitude, e.Latitude, "entry", e)), true);
+            var layer = CreateLayer(type, (MapEntries ?? new MapEntry[0]).Where(e => e.Type == type).Select(e => CreateFeature(e.Longitude, e.Latitude, "entry", e)), true);
             if (marker != null)
             {
                 layer.MinVisible = marker.MinVisible;
                 layer.MaxVisible = marker.MaxVisible;
             }
+            return layer;
         }
 
-        private MemoryLayer AddLayer(string name, System.Collections.Generic.IEnumerable<IFeature> features, bool isMapInfoLayer)
+        private static MemoryLayer CreateLayer(string name, System.Collections.Generic.IEnumerable<IFeature> features, bool isMapInfoLayer)
         {
-            var layer = new MemoryLayer { Name = name, DataSource = new MemoryProvider(features), IsMapInfoLayer = isMapInfoLayer };
-            _map.Layers.Add(layer);
-            return layer;
+            return new MemoryLayer { Name = name, DataSource = new MemoryProvider(features), IsMapInfoLayer = isMapInfoLayer };
         }
 
         private static IFeature CreateFeature(double longitude, double latitude, string kind, object data)
@@ -247,7 +248,8 @@ namespace BelsaLix.Core.Controls
                 {
                     if (feature["entry"] is MapEntry entry)
                     {
-                        var text = string.IsNullOrEmpty(entry.Description) || entry.Type.StartsWith("usermarker") == false ? entry.Name : $"{entry.Name}: {entry.Description}";
+                        // A user marker shows its note after its name.
+                        var text = entry.Type.StartsWith("usermarker") && !string.IsNullOrEmpty(entry.Description) ? $"{entry.Name}: {entry.Description}" : entry.Name;
                         var button = new Button { Text = entry.IsDone ? text + " (done)" : text };
                         var point = feature.Geometry;
                         button.Clicked += (s, e) => TapAt(point, false);

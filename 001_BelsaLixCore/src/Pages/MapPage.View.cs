@@ -115,6 +115,7 @@ namespace BelsaLix.Core.Pages
             entryName.SetBinding(Label.TextProperty, nameof(MapViewModel.SelectedEntry) + "." + nameof(MapEntry.Name));
             var entryDescription = new Label();
             entryDescription.SetBinding(Label.TextProperty, nameof(MapViewModel.SelectedEntry) + "." + nameof(MapEntry.Description));
+            entryDescription.SetBinding(IsVisibleProperty, new Binding(nameof(MapViewModel.SelectedEntryIsUserMarker), converter: new NegateBooleanConverter()));
             var entryDone = new Switch();
             entryDone.SetBinding(Switch.IsToggledProperty, nameof(MapViewModel.SelectedEntry) + "." + nameof(MapEntry.IsDone), BindingMode.TwoWay);
             entryDone.SetBinding(IsVisibleProperty, nameof(MapViewModel.SelectedEntryIsCollectable));

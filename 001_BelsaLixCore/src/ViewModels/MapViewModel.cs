@@ -419,6 +419,7 @@ namespace BelsaLix.Core.ViewModels
             if (e.PropertyName == nameof(MapEntry.Description) && _userMarkers.Contains(entry))
             {
                 StoreUserMarkers();
+                _changedTypes.Add(entry.Type);
                 return;
             }
 

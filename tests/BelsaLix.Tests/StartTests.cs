@@ -28,7 +28,7 @@ namespace BelsaLix.Tests
 
             var root = Assert.IsType<Core.Pages.MasterDetailPage>(test.App.MainPage);
             var detail = Assert.IsType<NavigationPage>(root.Detail);
-            Assert.IsType<BlankPage>(detail.CurrentPage);
+            Assert.IsType<MapDownloadPage>(detail.CurrentPage);
             Assert.NotNull(root.Flyout);
             Assert.Equal(1, Mvx.IoCProvider.Resolve<IAppSettings>().AppStartCounter);
         }

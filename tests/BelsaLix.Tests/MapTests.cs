@@ -97,7 +97,7 @@ namespace BelsaLix.Tests
         }
 
         [Fact]
-        public void SearchRanksNameHitsFirstAndTellsWhenNothingMatches()
+        public void SearchRanksNameHitsFirstTellsWhenNothingMatchesAndTheMapKeepsItsPosition()
         {
             using var test = StartWithMaps();
             test.Do("type Surface plateau");
@@ -110,6 +110,10 @@ namespace BelsaLix.Tests
             test.Do("type Surface zelda");
             Assert.Empty(Map.SearchResults);
             Assert.Contains("Entry not found.", test.Screen.OpenDialogs.Single());
+
+            // StoreMapPositions is on by default: the map reopens where it was left.
+            test.Start();
+            Assert.Contains("[map Surface: -2000000, 1500000", test.Screen.Render());
         }
 
         [Fact]

@@ -40,6 +40,7 @@ namespace BelsaLix.Core
         public async Task NavigateToAppContent()
         {
             await NavigationService.Navigate<MasterDetailViewModel>();
+            await NavigationService.Navigate<MasterViewModel>();
 
             var availableMaps = _settings.MapSettings.AvailableMaps;
             var key = (await _mapDatabaseRepository.GetAllAsync())

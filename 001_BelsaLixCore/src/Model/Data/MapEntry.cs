@@ -91,11 +91,6 @@ namespace BelsaLix.Core.Model.Data
         [Ignore, JsonIgnore]
         public string DisplayName => string.IsNullOrEmpty(Region) ? Name : $"{Name} ({Region})";
 
-        protected void RaisePropertyChanged<T>(Expression<Func<T>> property)
-        {
-            OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
-        }
-
         protected override string GetFilterRelevantContent(bool repeatName)
         {
             var stringBuilder = new StringBuilder();

@@ -12,8 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BelsaLix.Core.Pages
 {
-	[MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class CompendiumPage : MvxContentPage<CompendiumViewModel>
 	{
 		private ContentPage ContentPage;
@@ -30,11 +28,6 @@ namespace BelsaLix.Core.Pages
 		/// </summary>
 		private AdMobView AdMobView;
 
-		public CompendiumPage()
-		{
-			InitializeComponent();
-		}
-
 		/// <summary>
 		/// Uses TranslateExtension outside XAML, so ProvideValue gets no service provider.
 		/// </summary>
@@ -50,7 +43,7 @@ namespace BelsaLix.Core.Pages
 		private void InitializeComponent()
 		{
 			ContentPage = this;
-			SetBinding(TitleProperty, "Title");
+			Title = Translate("CompendiumViewModel_Title");
 			SetDynamicResource(BackgroundColorProperty, "DarkBackgroundColor");
 
 			var hasMapEntriesToColorConverter = new BooleanToObjectConverter
@@ -292,7 +285,7 @@ namespace BelsaLix.Core.Pages
 
 			var loadingLabel = new Label();
 			loadingLabel.SetBinding(Label.TextProperty, new Binding("LoadingMessage", source: AdMobView));
-			loadingLabel.SetBinding(MarginProperty, new Binding("Margin", source: AdMobView));
+			loadingLabel.SetBinding(View.MarginProperty, new Binding("Margin", source: AdMobView));
 			loadingLabel.SetBinding(HeightRequestProperty, new Binding("HeightRequest", source: AdMobView));
 			loadingLabel.VerticalTextAlignment = TextAlignment.Center;
 			loadingLabel.HorizontalTextAlignment = TextAlignment.Center;

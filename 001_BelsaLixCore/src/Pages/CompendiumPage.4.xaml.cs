@@ -14,7 +14,7 @@ namespace BelsaLix.Core.Pages
     public partial class CompendiumPage : 
         MvxContentPage<CompendiumViewModel>
     {
-        private sealed partial class CompendiumEntryTemplate
+        private sealed partial class EntryTemplateLoader
         {
             internal object LoadDataTemplate()
             {
@@ -119,7 +119,7 @@ namespace BelsaLix.Core.Pages
                 Grid.SetColumn(tintedImageButton, 2);
                 // The command lives on the page's view model, not on the entry, so the binding
                 // reaches the named page object; the entry itself goes as the command parameter.
-                tintedImageButton.SetBinding(ImageButton.CommandProperty, new Binding("ViewModel.ShowCompendiumMapCommand", source: FindReference("ContentPage")));
+                tintedImageButton.SetBinding(ImageButton.CommandProperty, new Binding("ViewModel.ShowCompendiumMapCommand", source: root));
                 tintedImageButton.SetBinding(ImageButton.CommandParameterProperty, ".");
                 // The map button shows only when MapEntries is non-empty, as decided by the
                 // resource converter.

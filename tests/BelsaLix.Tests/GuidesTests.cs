@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Linq;
+using BelsaLix.Core;
+using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Pages;
 using BelsaLix.Core.ViewModels;
 using MvvmCross;
@@ -90,6 +95,43 @@ namespace BelsaLix.Tests
             Assert.DoesNotContain("Shield surfing", screen);
             Assert.DoesNotContain("Cooking", screen);
             Assert.Contains("Shield surfing", test.Do("type Search surf"));
+        }
+
+        [Fact]
+        public void StatisticsCountWhatIsMarkedDoneOnTheMap()
+        {
+            using var test = new TestApp();
+            Directory.CreateDirectory(Path.Combine(test.AppData, "maps"));
+            File.Copy(Path.Combine(AppContext.BaseDirectory, "data", "maps", "surface.mbtiles"), Path.Combine(test.AppData, "maps", "surface.mbtiles"));
+            Preferences.Set("MapSettings", JsonConvert.SerializeObject(new MapSettings { AvailableMaps = { "surface.mbtiles" } }));
+            test.Start();
+            test.Do("tap Amber Chest");
+            test.Do("tap switch");
+            test.Do("tap Close");
+            test.Do("tap Oman Au");
+            test.Do("tap Below the plateau");
+            test.Do("tap switch");
+            test.Do("tap Close");
+
+            var screen = Open<StatisticViewModel>(test);
+
+            Assert.Contains("Summary\n- Shrines\n  1\n- Treasures\n  1\n- Checklists\n  1\n- Compendium\n  0\n- Armor\n  0", screen);
+        }
+
+        [Fact]
+        public void StatisticsCountOnlyTheActiveModeAndSlotsDoneEntries()
+        {
+            using var test = new TestApp();
+            Preferences.Set("ActiveSaveSlot", 2);
+            Preferences.Set("Progress", "{'Normal':{'1':{'shrine_ja_baij':1},'2':{'shrine_ja_baij':1,'shrine_oman_au':0,'no_such_entry':1,'korok_plateau':1}},'MasterMode':{'2':{'treasure_amber':1}}}");
+            Preferences.Set("CompendiumProgress", "{'Normal':{'2':{'a':true,'b':false}}}");
+            Preferences.Set("ArmorProgress", "{'Normal':{'2':{'a':0,'b':1,'c':3}},'MasterMode':{'2':{'d':1}}}");
+            test.Start();
+            Open<StatisticViewModel>(test);
+
+            var counts = FormsApp.GetCurrentActiveViewModel<StatisticViewModel>().Statistics.Select(s => s.Title + "=" + s.Count);
+
+            Assert.Equal(new[] { "Koroks with Stamina Up=1", "Shrines=1", "Checklists=0", "Compendium=1", "Armor=2" }, counts);
         }
     }
 }

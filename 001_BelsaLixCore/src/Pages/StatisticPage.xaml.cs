@@ -1,0 +1,17 @@
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+using BelsaLix.Core.ViewModels;
+using Xamarin.Forms.Xaml;
+
+namespace BelsaLix.Core.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
+    public partial class StatisticPage : MvxContentPage<StatisticViewModel>
+    {
+        public StatisticPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -5,31 +5,37 @@ using BelsaLix.Core;
 using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Pages;
 using BelsaLix.Core.ViewModels;
-using MvvmCross;
-using MvvmCross.Navigation;
 using Newtonsoft.Json;
 using Plugin.SecureStorage;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.Text;
 using Xunit;
 
 namespace BelsaLix.Tests
 {
     public class GuidesTests
     {
-        private static string Open<TViewModel>(TestApp test) where TViewModel : MvvmCross.ViewModels.IMvxViewModel
+        /// <summary>
+        /// The app with the guide screen bought (the menu locks it by default) and the given more unlocks.
+        /// </summary>
+        private static TestApp StartWithGuides(params string[] unlocks)
         {
-            Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<TViewModel>();
-            TextPlatform.Pump();
-            return test.Screen.Render();
+            var test = new TestApp();
+            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(unlocks.Append("viewModel:GuideSelectionViewModel")));
+            return test;
+        }
+
+        private static string OpenFromMenu(TestApp test, string entry)
+        {
+            test.Do("menu");
+            return test.Do("tap " + entry);
         }
 
         [Fact]
-        public void GuideOpensWithItsContent()
+        public void GuideOpensFromTheMenuWithItsContent()
         {
-            using var test = new TestApp().Start();
-            Open<GuideSelectionViewModel>(test);
+            using var test = StartWithGuides().Start();
+            OpenFromMenu(test, "Guides");
 
             var screen = test.Do("tap Star fragments");
 
@@ -40,21 +46,21 @@ namespace BelsaLix.Tests
         [Fact]
         public void GuideContentIsTheLanguagesTwinWhereOneExists()
         {
-            using var test = new TestApp();
+            using var test = StartWithGuides();
             Preferences.Set("SelectedLanguage", "de");
             test.Start();
-            Open<GuideSelectionViewModel>(test);
 
+            OpenFromMenu(test, "Guides");
             Assert.Contains("Den Drachen folgen", test.Do("tap Dragons"));
-            Open<GuideSelectionViewModel>(test);
+            OpenFromMenu(test, "Guides");
             Assert.Contains("Catching falling stars", test.Do("tap Star fragments"));
         }
 
         [Fact]
         public void GuidesAreGroupedAndSearchedInTheirContent()
         {
-            using var test = new TestApp().Start();
-            var screen = Open<GuideSelectionViewModel>(test);
+            using var test = StartWithGuides().Start();
+            var screen = OpenFromMenu(test, "Guides");
             Assert.True(screen.IndexOf("-- General --") < screen.IndexOf("Dragons") && screen.IndexOf("Dragons") < screen.IndexOf("-- Items --"));
 
             screen = test.Do("type Search morning");
@@ -67,18 +73,16 @@ namespace BelsaLix.Tests
         [Fact]
         public void AGuideOfALockedModeStaysClosedUntilTheModeIsUnlocked()
         {
-            using (var test = new TestApp().Start())
+            using (var test = StartWithGuides().Start())
             {
-                Assert.Contains("Master mode 🔒", Open<GuideSelectionViewModel>(test));
+                Assert.Contains("Master mode 🔒", OpenFromMenu(test, "Guides"));
                 test.Do("tap Master mode");
                 Assert.IsNotType<GuidePage>(((NavigationPage)((FlyoutPage)test.App.MainPage).Detail).CurrentPage);
             }
 
-            using (var test = new TestApp())
+            using (var test = StartWithGuides("mode:MasterMode").Start())
             {
-                CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "com.zalvavex.belsalix.allpages" }));
-                test.Start();
-                Assert.DoesNotContain("🔒", Open<GuideSelectionViewModel>(test));
+                Assert.DoesNotContain("🔒", OpenFromMenu(test, "Guides"));
                 Assert.Contains("Surviving the master mode", test.Do("tap Master mode"));
             }
         }
@@ -87,7 +91,7 @@ namespace BelsaLix.Tests
         public void TipsAreSearchedByNameAndContent()
         {
             using var test = new TestApp().Start();
-            Assert.Contains("Shield surfing", Open<TipsAndTricksViewModel>(test));
+            Assert.Contains("Shield surfing", OpenFromMenu(test, "Tips"));
 
             var screen = test.Do("type Search inn");
 
@@ -113,7 +117,7 @@ namespace BelsaLix.Tests
             test.Do("tap switch");
             test.Do("tap Close");
 
-            var screen = Open<StatisticViewModel>(test);
+            var screen = OpenFromMenu(test, "Statistics");
 
             Assert.Contains("Summary\n- Shrines\n  1\n- Treasures\n  1\n- Checklists\n  1\n- Compendium\n  0\n- Armor\n  0", screen);
         }
@@ -127,7 +131,7 @@ namespace BelsaLix.Tests
             Preferences.Set("CompendiumProgress", "{'Normal':{'2':{'a':true,'b':false}}}");
             Preferences.Set("ArmorProgress", "{'Normal':{'2':{'a':0,'b':1,'c':3}},'MasterMode':{'2':{'d':1}}}");
             test.Start();
-            Open<StatisticViewModel>(test);
+            OpenFromMenu(test, "Statistics");
 
             var counts = FormsApp.GetCurrentActiveViewModel<StatisticViewModel>().Statistics.Select(s => s.Title + "=" + s.Count);
 

@@ -59,6 +59,7 @@ namespace BelsaLix.Tests
                 Assert.Contains(ArmorToken, Settings.PurchasedUnlocks);
                 Assert.True(Settings.IsAboUnlock);
                 Assert.Contains(Monthly, Settings.UnlockVerifyData.Keys);
+                Assert.DoesNotContain("🔒", test.Do("menu"));
 
                 test.Start();
                 Assert.Contains(ArmorToken, Settings.PurchasedUnlocks);

@@ -134,12 +134,13 @@ namespace BelsaLix.Core.ViewModels
             });
 
             // Strong reference keeps the handler alive without the caller holding the token; the
-            // menu is rebuilt whenever settings, push data or downloaded maps change.
+            // menu is rebuilt whenever settings, push data, downloaded maps or unlocks change.
             messenger.Subscribe<AppEvent>(e =>
             {
                 if (e.Event == AppEvent.OccuredEvent.SettingsSaved
                     || e.Event == AppEvent.OccuredEvent.PushDataChanged
-                    || e.Event == AppEvent.OccuredEvent.DownloadedMapsChanged)
+                    || e.Event == AppEvent.OccuredEvent.DownloadedMapsChanged
+                    || e.Event == AppEvent.OccuredEvent.UnlocksChanged)
                     BuildMenu();
             }, MvxReference.Strong);
         }

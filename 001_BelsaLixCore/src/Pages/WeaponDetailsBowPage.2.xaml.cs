@@ -6,15 +6,11 @@ using Xamarin.Forms.Xaml;
 
 namespace BelsaLix.Core.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
-	[MvvmCross.Forms.Presenters.Attributes.MvxTabbedPagePresentation(Position = MvvmCross.Forms.Presenters.Attributes.TabbedPosition.Tab, WrapInNavigationPage = false)]
 	public partial class WeaponDetailsBowPage : MvvmCross.Forms.Views.MvxContentPage<ViewModels.WeaponDetailsBowViewModel>
 	{
-		/// <summary>
-		/// The layout is built in code rather than loaded from XAML, so every control and binding
-		/// appears below.
-		/// </summary>
-		public WeaponDetailsBowPage() => InitializeComponent();
+		private ExtendedFlowListView DataListView;
+		private Grid AdMobGrid;
+		private AdMobView AdMobView;
 
 		/// <summary>
 		/// The loading label is added before the ad view in the same grid cell, so the ad draws

@@ -9,14 +9,9 @@ using Xamarin.Forms.Xaml;
 
 namespace BelsaLix.Core.Pages
 {
-	[XamlCompilation (XamlCompilationOptions.Compile)]
-	[MvxTabbedPagePresentation (TabbedPosition.Root, WrapInNavigationPage = false)]
 	public partial class WeaponDetailsBowPage : MvxContentPage<WeaponDetailsBowViewModel>
 	{
-		public WeaponDetailsBowPage ()
-		{
-			InitializeComponent ();
-		}
+		private object LoadEntryTemplate () => CreateBowTemplate ().CreateContent ();
 
 		// Card shown for each bow; its binding context is a Bow.
 		private DataTemplate CreateBowTemplate ()

@@ -3,7 +3,6 @@ using MvvmCross;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using MvvmCross.Plugin.Messenger;
-using BelsaLix.Core.Localization.i18n;
 using BelsaLix.Core.Model.Messages;
 using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Services;

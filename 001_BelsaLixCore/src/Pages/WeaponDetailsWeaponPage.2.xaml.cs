@@ -12,6 +12,10 @@ namespace BelsaLix.Core.Pages
 {
     public partial class WeaponDetailsWeaponPage : MvxContentPage<WeaponDetailsWeaponViewModel>
     {
+        private ExtendedFlowListView DataListView;
+        private AdMobView AdMobView;
+        private Grid AdMobGrid;
+
         /// <summary>
         /// Builds the page in code: list fills the star row, ad grid takes the auto-sized bottom
         /// row.

@@ -34,6 +34,7 @@ namespace BelsaLix.Core.ViewModels
         private readonly ISpeedrunStepDatabaseRepository _speedrunStepDatabaseRepository;
         private readonly ITipsAndTricksDatabaseRepository _tipsAndTricksDatabaseRepository;
         private readonly IPushDataFileRepository _pushDataFileRepository;
+        private readonly IWeaponDatabaseRepository _weaponDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
         #endregion
 
@@ -73,7 +74,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IWeaponDatabaseRepository weaponDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -86,6 +87,7 @@ namespace BelsaLix.Core.ViewModels
             _speedrunStepDatabaseRepository = speedrunStepDatabaseRepository;
             _tipsAndTricksDatabaseRepository = tipsAndTricksDatabaseRepository;
             _pushDataFileRepository = pushDataFileRepository;
+            _weaponDatabaseRepository = weaponDatabaseRepository;
 
             // Read once per instance; lock state changes therefore only come from
             // PurchasedUnlocks, which is re-read on each rebuild.
@@ -176,6 +178,11 @@ namespace BelsaLix.Core.ViewModels
 
             menu.Add(GetMenuItem<CompendiumViewModel>("Compendium.png", AppResources.CompendiumViewModel_Title));
             menu.Add(GetMenuItem<ArmorViewModel>("Armor.png", AppResources.ArmorPage_Title));
+
+            if (_weaponDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<WeaponDetailsRootViewModel>("Weapons.png", AppResources.WeaponDetailsRootPage_Title));
+            }
 
             if (_guideDatabaseRepository.Count() > 0)
             {

@@ -70,7 +70,7 @@ namespace BelsaLix.Core.Pages
 				Padding = new Thickness(10)
 			};
 			loadingLabel.SetBinding(Label.TextProperty, new Binding("LoadingMessage", source: adMobView));
-			loadingLabel.SetBinding(MarginProperty, new Binding("Margin", source: adMobView));
+			loadingLabel.SetBinding(View.MarginProperty, new Binding("Margin", source: adMobView));
 			loadingLabel.SetBinding(HeightRequestProperty, new Binding("HeightRequest", source: adMobView));
 
 			adMobGrid.Children.Add(loadingLabel);

@@ -99,6 +99,14 @@ namespace Xamarin.Forms.Platform.Text
             PumpCore(null, PumpCap);
         }
 
+        /// <summary>Runs queued UI work for the given time, as a shown screen stays up while a person reads it.</summary>
+        internal static void PumpFor(TimeSpan time)
+        {
+            EnterUi();
+            var clock = Stopwatch.StartNew();
+            PumpCore(() => clock.Elapsed >= time, time + PumpCap);
+        }
+
         static void Await(Task task)
         {
             if (task == null) { Pump(); return; }

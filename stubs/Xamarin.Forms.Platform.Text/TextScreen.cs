@@ -46,6 +46,10 @@ namespace Xamarin.Forms.Platform.Text
             try
             {
                 Render();
+                // A person taps or types a moment after the screen was drawn; the app's own short
+                // guards after a redraw (e.g. a group's done switch, 200 ms) expect that.
+                if (command == "tap" || command == "type")
+                    TextPlatform.PumpFor(TimeSpan.FromMilliseconds(250));
                 error = command switch
                 {
                     "tap" => Tap(Unquote(rest)),

@@ -447,7 +447,7 @@ namespace BelsaLix.Core.Model.Settings
                 // The sync runs only when the stored value actually changed and the service
                 // supports cloud sync. Setting the same value again, or switching sync off, starts
                 // nothing.
-                if (SetValueIfDifferent(UseCloudSync, nameof(UseCloudSync), value) && _cloudSyncService.SupportCloudSync)
+                if (SetValueIfDifferent(UseCloudSync, nameof(UseCloudSync), value) && value && _cloudSyncService.SupportCloudSync)
                 {
                     // Fire-and-forget: the setter returns before the sync finishes, and exceptions
                     // inside the task are not observed here. The property setters called from the

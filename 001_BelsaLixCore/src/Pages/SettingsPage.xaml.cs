@@ -1,0 +1,17 @@
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+using BelsaLix.Core.ViewModels;
+using Xamarin.Forms.Xaml;
+
+namespace BelsaLix.Core.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true)]
+    public partial class SettingsPage : MvxContentPage<SettingsViewModel>
+    {
+        public SettingsPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

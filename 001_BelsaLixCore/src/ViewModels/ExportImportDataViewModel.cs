@@ -86,9 +86,10 @@ namespace BelsaLix.Core.ViewModels
 
             foreach (var key in Keys)
             {
-                var value = document[key]?.ToString(Formatting.None);
-                if (value == null)
+                if (!(document[key] is JContainer data))
                     continue;
+
+                var value = data.ToString(Formatting.None);
 
                 if (key == nameof(IAppSettings.UserMarkers))
                     _settings.UserMarkers = value;

@@ -3,15 +3,13 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using BelsaLix.Core.Model.Settings;
-using BelsaLix.Core.ViewModels;
 using BelsaLix.Resources;
 using MvvmCross;
-using MvvmCross.Navigation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Plugin.SecureStorage;
 using Xamarin.Essentials;
-using Xamarin.Forms.Platform.Text;
+using Store.Billing;
 using Xunit;
 
 namespace BelsaLix.Tests
@@ -24,8 +22,8 @@ namespace BelsaLix.Tests
 
         private static string OpenSettings(TestApp test)
         {
-            TextPlatform.Run(() => Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<SettingsViewModel>());
-            return test.Screen.Render();
+            test.Do("menu");
+            return test.Do("tap Settings");
         }
 
         private static JObject Tree(string json) => JObject.Parse(json);
@@ -79,6 +77,24 @@ namespace BelsaLix.Tests
             Assert.Equal(Theme.Dark, Settings.SelectedAppTheme);
             Assert.Equal("MasterMode", Settings.ActiveMode);
             Assert.Contains(test.App.Resources.MergedDictionaries, d => d is Core.Themes.DarkThemeResources);
+        }
+
+        [Fact]
+        public void RestoredPurchaseIsSavedAndTheMenuRebuilt()
+        {
+            using var test = new TestApp(withServer: false).Start();
+            BillingStore.Current.SetPaid("com.zalvavex.belsalix.armor");
+            try
+            {
+                OpenSettings(test);
+                test.Do("tap Restore Purchases");
+                var menu = test.Do("menu");
+                Assert.Matches(@"- Armor\n- ", menu);
+            }
+            finally
+            {
+                BillingStore.Current.Reset();
+            }
         }
 
         [Fact]

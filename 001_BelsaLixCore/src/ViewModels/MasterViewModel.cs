@@ -34,6 +34,8 @@ namespace BelsaLix.Core.ViewModels
         private readonly ISpeedrunStepDatabaseRepository _speedrunStepDatabaseRepository;
         private readonly ITipsAndTricksDatabaseRepository _tipsAndTricksDatabaseRepository;
         private readonly IPushDataFileRepository _pushDataFileRepository;
+        private readonly IRecipeDatabaseRepository _recipeDatabaseRepository;
+        private readonly IMaterialDatabaseRepository _materialDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
         #endregion
 
@@ -73,7 +75,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -86,6 +88,8 @@ namespace BelsaLix.Core.ViewModels
             _speedrunStepDatabaseRepository = speedrunStepDatabaseRepository;
             _tipsAndTricksDatabaseRepository = tipsAndTricksDatabaseRepository;
             _pushDataFileRepository = pushDataFileRepository;
+            _recipeDatabaseRepository = recipeDatabaseRepository;
+            _materialDatabaseRepository = materialDatabaseRepository;
 
             // Read once per instance; lock state changes therefore only come from
             // PurchasedUnlocks, which is re-read on each rebuild.
@@ -176,6 +180,16 @@ namespace BelsaLix.Core.ViewModels
 
             menu.Add(GetMenuItem<CompendiumViewModel>("Compendium.png", AppResources.CompendiumViewModel_Title));
             menu.Add(GetMenuItem<ArmorViewModel>("Armor.png", AppResources.ArmorPage_Title));
+
+            if (_recipeDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<RecipeRootViewModel>("Recipe.png", AppResources.RecipeRootPage_Title));
+            }
+
+            if (_materialDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<ItemRootViewModel>("Material.png", AppResources.ItemRootPage_Title));
+            }
 
             if (_guideDatabaseRepository.Count() > 0)
             {

@@ -6,6 +6,9 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using BelsaLix.Core.ViewModels.Base;
 
+// The cooking screen opens the recipe list filtered to its result with mvx://recipe/?filter=NAME.
+[assembly: MvxNavigation(typeof(BelsaLix.Core.ViewModels.RecipeRootViewModel), @"^mvx://recipe/\?filter=(?<filter>.*)$")]
+
 namespace BelsaLix.Core.ViewModels
 {
     public class RecipeRootViewModel : MvxViewModel

@@ -3,13 +3,9 @@ using System.Linq;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
-using BelsaLix.Core.Model.Base;
 using BelsaLix.Core.Model.Data;
-using BelsaLix.Core.Model.ListItem;
 using BelsaLix.Core.Repositories;
-using Xamarin.Forms.Extensions;
 using BelsaLix.Core.ViewModels.Base;
-using BelsaLix.Core.Model.Composite;
 using BelsaLix.Core.Model.Settings;
 
 namespace BelsaLix.Core.ViewModels

@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Xamarin.Forms.Platform.Text;
 
 namespace BelsaLix.Host
@@ -18,7 +19,11 @@ namespace BelsaLix.Host
             {
                 Console.WriteLine(screen.Render());
                 Console.Write("> ");
-                var line = Console.ReadLine();
+                // The app goes on (timers, delayed work) while the person reads and types.
+                var read = Task.Run(Console.ReadLine);
+                while (!read.Wait(50))
+                    TextPlatform.Pump();
+                var line = read.Result;
                 if (line == null || line.Trim() == "quit")
                     break;
                 if (string.IsNullOrWhiteSpace(line))

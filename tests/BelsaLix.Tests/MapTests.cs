@@ -37,9 +37,13 @@ namespace BelsaLix.Tests
         private static string[] Shown => Map.MapEntries.Select(e => e.Key).OrderBy(k => k).ToArray();
 
         [Fact]
-        public void MarkingAnEntryDoneKeepsItPerModeAndSlotOverARestart()
+        public void OpeningTheMapFromTheMenuAndMarkingAnEntryDoneKeepsItPerModeAndSlot()
         {
             using var test = StartWithMaps();
+            test.Do("menu");
+            test.Do("tap Tips");
+            test.Do("menu");
+            Assert.Contains("[map Surface: 0, 0, zoom 33%]", test.Do("tap Map"));
             var screen = test.Do("tap Amber Chest");
             Assert.Contains("Behind the waterfall", screen);
             Assert.DoesNotContain("Diamond Chest", screen);
@@ -162,6 +166,7 @@ namespace BelsaLix.Tests
             Assert.True(File.Exists(Path.Combine(test.AppData, "maps", "sky.mbtiles")));
             Assert.Equal(new[] { "surface.mbtiles", "sky.mbtiles" }, Mvx.IoCProvider.Resolve<IAppSettings>().MapSettings.AvailableMaps);
             Assert.Contains("[map Surface: 0, 0, zoom 33%]", screen);
+            Assert.DoesNotContain("Map Download", test.Do("menu"));
         }
 
         [Fact]

@@ -34,6 +34,8 @@ namespace BelsaLix.Core.ViewModels
         private readonly ISpeedrunStepDatabaseRepository _speedrunStepDatabaseRepository;
         private readonly ITipsAndTricksDatabaseRepository _tipsAndTricksDatabaseRepository;
         private readonly IPushDataFileRepository _pushDataFileRepository;
+        private readonly IRecipeDatabaseRepository _recipeDatabaseRepository;
+        private readonly IMaterialDatabaseRepository _materialDatabaseRepository;
         private readonly IWeaponDatabaseRepository _weaponDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
         #endregion
@@ -74,7 +76,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IWeaponDatabaseRepository weaponDatabaseRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IWeaponDatabaseRepository weaponDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -87,6 +89,8 @@ namespace BelsaLix.Core.ViewModels
             _speedrunStepDatabaseRepository = speedrunStepDatabaseRepository;
             _tipsAndTricksDatabaseRepository = tipsAndTricksDatabaseRepository;
             _pushDataFileRepository = pushDataFileRepository;
+            _recipeDatabaseRepository = recipeDatabaseRepository;
+            _materialDatabaseRepository = materialDatabaseRepository;
             _weaponDatabaseRepository = weaponDatabaseRepository;
 
             // Read once per instance; lock state changes therefore only come from
@@ -178,6 +182,16 @@ namespace BelsaLix.Core.ViewModels
 
             menu.Add(GetMenuItem<CompendiumViewModel>("Compendium.png", AppResources.CompendiumViewModel_Title));
             menu.Add(GetMenuItem<ArmorViewModel>("Armor.png", AppResources.ArmorPage_Title));
+
+            if (_recipeDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<RecipeRootViewModel>("Recipe.png", AppResources.RecipeRootPage_Title));
+            }
+
+            if (_materialDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<ItemRootViewModel>("Material.png", AppResources.ItemRootPage_Title));
+            }
 
             if (_weaponDatabaseRepository.GetEntryCount() > 0)
             {

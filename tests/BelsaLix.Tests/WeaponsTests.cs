@@ -1,23 +1,22 @@
-using BelsaLix.Core.Pages;
+using BelsaLix.Core.Model.Messages;
+using BelsaLix.Core.Repositories;
+using MvvmCross;
+using MvvmCross.Plugin.Messenger;
 using Newtonsoft.Json;
 using Plugin.SecureStorage;
-using Xamarin.Forms;
 using Xunit;
 
 namespace BelsaLix.Tests
 {
     public class WeaponsTests
     {
-        private static TestApp OpenWeapons(bool unlocked = true)
+        private static TestApp OpenWeapons()
         {
             var test = new TestApp(false);
-            if (unlocked)
-                CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "viewModel:WeaponDetailsRootViewModel" }));
+            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "viewModel:WeaponDetailsRootViewModel" }));
             test.Start();
-            //test.Do("menu");
-            //test.Do("tap Weapon Details");
-            MvvmCross.Mvx.IoCProvider.Resolve<MvvmCross.Navigation.IMvxNavigationService>().Navigate<BelsaLix.Core.ViewModels.WeaponDetailsRootViewModel>();
-            Xamarin.Forms.Platform.Text.TextPlatform.Pump();
+            test.Do("menu");
+            test.Do("tap Weapon Details");
             return test;
         }
 
@@ -47,11 +46,17 @@ namespace BelsaLix.Tests
         }
 
         [Fact]
-        public void WithoutItsUnlockTheMenuRowIsLockedAndOpensNoWeapons()
+        public void MenuRowIsLockedWithoutItsUnlockAndGoneWithoutWeapons()
         {
             using var test = new TestApp(false).Start();
-            Assert.Contains("🔒", test.Do("menu"));
+            Assert.Contains("- Weapon Details\n  🔒", test.Do("menu"));
             Assert.DoesNotContain("Traveler's Sword", test.Do("tap Weapon Details"));
+
+            Mvx.IoCProvider.Resolve<IWeaponDatabaseRepository>().DeleteAll();
+            Mvx.IoCProvider.Resolve<IMvxMessenger>().Publish(new AppEvent(this, AppEvent.OccuredEvent.SettingsSaved));
+            var menu = test.Do("menu");
+            Assert.Contains("- Armor", menu);
+            Assert.DoesNotContain("Weapon Details", menu);
         }
 
         [Fact]

@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 
-using Translations = BelsaLix.Resources.Translations;
+using Translations = BelsaLix.Resources.Language;
 using BelsaLix.Core.ViewModels;
 using BelsaLix.Core.Controls;
 using BelsaLix.Core.Extensions;

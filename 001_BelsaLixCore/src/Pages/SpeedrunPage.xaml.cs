@@ -83,6 +83,17 @@ namespace BelsaLix.Core.Pages
             };
         }
 
+        protected override bool OnBackButtonPressed()
+        {
+            // Back from the run view returns to the category choice, after the warning while a
+            // run is in progress; from the category choice it leaves the page as usual.
+            if (!ViewModel.SpeedrunIsSelected)
+                return base.OnBackButtonPressed();
+
+            _ = ViewModel.LeaveRun();
+            return true;
+        }
+
         private void OnDeviceMarginsChanged(object? sender, EventArgs e)
         {
             UpdateSafeAreaMargins();

@@ -2,11 +2,13 @@ using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using BelsaLix.Core.DependencyServices;
+using BelsaLix.Core.Model.Data;
+using Newtonsoft.Json;
 
 namespace BelsaLix.Host.Platform
 {
     /// <summary>
-    /// Calls the referral server at the address of the host's settings.
+    /// Calls the referral and leaderboard server at the address of the host's settings.
     /// </summary>
     public class HttpClientService : IHttpClientService
     {
@@ -27,6 +29,12 @@ namespace BelsaLix.Host.Platform
         {
             var answer = await _client.GetStringAsync("referral/count?id=" + Uri.EscapeDataString(uniqueID));
             return int.TryParse(answer.Trim(), out var count) ? count : 0;
+        }
+
+        public async Task<SpeedrunEntry[]> GetSpeedrunLeaderboard(string gameID, string categoryKey)
+        {
+            var answer = await _client.GetStringAsync("speedrun/leaderboard?game=" + Uri.EscapeDataString(gameID) + "&category=" + Uri.EscapeDataString(categoryKey));
+            return JsonConvert.DeserializeObject<SpeedrunEntry[]>(answer);
         }
     }
 }

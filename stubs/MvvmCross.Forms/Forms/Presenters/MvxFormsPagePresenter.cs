@@ -24,7 +24,7 @@ namespace MvvmCross.Forms.Presenters
     /// the Master and Detail are shown). Master: the root FlyoutPage's Flyout. Detail: replaces the root
     /// FlyoutPage's Detail (without a FlyoutPage root it is placed as if it had no attribute).</item>
     /// <item>Tabbed Root: the root FlyoutPage's Detail, else MainPage. Tab/Bottom: added to the TabbedPage shown
-    /// (an open tab of the same view model type is selected instead).</item>
+    /// (one tab per navigation: a root may open several tabs of one view model type, each with its own parameter).</item>
     /// <item>Modal: pushed modally.</item>
     /// <item>No attribute: pushed on the NavigationPage of the top modal; else the root FlyoutPage's Detail (in a
     /// NavigationPage); else pushed on the NavigationPage shown; else MainPage (in a NavigationPage).</item>
@@ -236,13 +236,6 @@ namespace MvvmCross.Forms.Presenters
         {
             var host = ShownTabbedPage()
                 ?? throw new InvalidOperationException($"{pageType.Name} is a tab, but no TabbedPage is shown.");
-
-            var open = host.Children.FirstOrDefault(c => GetViewModel(Unwrap(c))?.GetType() == viewModel.GetType());
-            if (open != null)
-            {
-                host.CurrentPage = open;
-                return;
-            }
 
             var page = CreatePage(pageType, viewModel);
             if (string.IsNullOrEmpty(page.Title) && attribute.Title != null)

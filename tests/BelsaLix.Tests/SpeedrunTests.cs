@@ -4,14 +4,11 @@ using System.Linq;
 using System.Threading;
 using BelsaLix.Core;
 using BelsaLix.Core.ViewModels;
-using MvvmCross;
 using MvvmCross.Forms.Views;
-using MvvmCross.Navigation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Plugin.SecureStorage;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.Text;
 using Xunit;
 
 namespace BelsaLix.Tests
@@ -22,7 +19,7 @@ namespace BelsaLix.Tests
         public void RunFromStartToFinishWithSplitTimes()
         {
             using var test = Start();
-            var screen = Open<SpeedrunViewModel>(test);
+            var screen = Open(test, "Speedrun");
             Assert.Contains("(options: Any%)", screen);
 
             screen = test.Do("tap Select run");
@@ -49,7 +46,7 @@ namespace BelsaLix.Tests
         public void UndoTakesBackTheLatestStepAndPauseStopsTheClock()
         {
             using var test = Start();
-            Open<SpeedrunViewModel>(test);
+            Open(test, "Speedrun");
             test.Do("tap Select run");
             test.Do("tap Start run");
             var run = FormsApp.GetCurrentActiveViewModel<SpeedrunViewModel>();
@@ -87,10 +84,10 @@ namespace BelsaLix.Tests
         }
 
         [Fact]
-        public void BackDuringARunWarnsFirst()
+        public void LeavingDuringARunWarnsFirst()
         {
             using var test = Start();
-            Open<SpeedrunViewModel>(test);
+            Open(test, "Speedrun");
             test.Do("tap Select run");
             test.Do("tap Start run");
 
@@ -102,13 +99,21 @@ namespace BelsaLix.Tests
             screen = test.Do("answer Yes");
             Assert.Contains("[button] Select run", screen);
             Assert.False(FormsApp.GetCurrentActiveViewModel<SpeedrunViewModel>().RunInProgress);
+
+            test.Do("tap Select run");
+            test.Do("tap Start run");
+            screen = Open(test, "Leaderboard");
+            Assert.Contains("If you open another page, the run is lost", screen);
+            Assert.Contains("== Speedrun ==", test.Do("answer No"));
+            Open(test, "Leaderboard");
+            Assert.Contains("tabs: [*Any%*]", test.Do("answer Yes"));
         }
 
         [Fact]
         public void LeaderboardHasATabPerCategoryRankedByTime()
         {
             using var test = Start();
-            var screen = Open<SpeedrunLeaderboardRootViewModel>(test);
+            var screen = Open(test, "Leaderboard");
             Assert.Contains("tabs: [*Any%*] | All shrines", screen);
             Assert.Matches(@"1\.\s+Ivy\s+00:30:43\.50[\s\S]*2\.\s+Marlo[\s\S]*3\.\s+Tamsin", screen);
 
@@ -130,7 +135,7 @@ namespace BelsaLix.Tests
             File.WriteAllText(Path.Combine(test.Server.DataDirectory, "speedrun", "leaderboards.json"), new JObject { ["belsalix"] = new JObject { ["any"] = runs } }.ToString());
             Unlock();
             test.Start();
-            Open<SpeedrunLeaderboardRootViewModel>(test);
+            Open(test, "Leaderboard");
 
             var tab = (SpeedrunLeaderboardViewModel)((MvxContentPage)FormsApp.GetCurrentActivePage<TabbedPage>().CurrentPage).ViewModel;
             Assert.All(tab.Entries, e => Assert.Equal(e.Player, e.Date));
@@ -141,7 +146,7 @@ namespace BelsaLix.Tests
         public void LeaderboardWithTheServerDownShowsTheErrorAndKeepsItsTabs()
         {
             using var test = Start(withServer: false);
-            var screen = Open<SpeedrunLeaderboardRootViewModel>(test);
+            var screen = Open(test, "Leaderboard");
             Assert.Contains("Error", screen);
 
             screen = test.Do("answer OK");
@@ -161,10 +166,10 @@ namespace BelsaLix.Tests
             return test.Start();
         }
 
-        private static string Open<TViewModel>(TestApp test) where TViewModel : MvvmCross.ViewModels.IMvxViewModel
+        private static string Open(TestApp test, string menuItem)
         {
-            TextPlatform.Run(() => Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<TViewModel>());
-            return test.Screen.Render();
+            test.Do("menu");
+            return test.Do("tap " + menuItem);
         }
     }
 }

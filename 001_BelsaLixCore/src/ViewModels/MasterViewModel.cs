@@ -129,6 +129,10 @@ namespace BelsaLix.Core.ViewModels
                 }
                 else if (currentViewModel.GetType() != item.ViewModelType)
                 {
+                    // A speedrun in progress is only left after its warning.
+                    if (currentViewModel is SpeedrunViewModel speedrunViewModel && !await speedrunViewModel.ShouldNavigateNewPage())
+                        return;
+
                     await item.NavigationFunction(item);
                 }
             });

@@ -147,7 +147,7 @@ namespace BelsaLix.Tests
         {
             using var test = Start(withServer: false);
             var screen = Open(test, "Leaderboard");
-            Assert.Contains("Error", screen);
+            Assert.Contains("[alert] Error: Connection refused", screen);
 
             screen = test.Do("answer OK");
             Assert.Contains("tabs: [*Any%*] | All shrines", screen);

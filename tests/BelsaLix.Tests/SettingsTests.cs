@@ -87,7 +87,8 @@ namespace BelsaLix.Tests
             try
             {
                 OpenSettings(test);
-                test.Do("tap Restore Purchases");
+                Assert.Contains("Your purchases have been restored.", test.Do("tap Restore Purchases"));
+                test.Do("answer OK");
                 var menu = test.Do("menu");
                 Assert.Matches(@"- Armor\n- ", menu);
             }

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 namespace BelsaLix.Core.Templates
 {
 	[XamlCompilation(XamlCompilationOptions.Compile)]
-	[XamlFilePath("Templates\\EnemyTemplate.xaml")]
 	public partial class EnemyTemplate : ResourceDictionary
 	{
 		/// <summary>

@@ -210,7 +210,11 @@ namespace BelsaLix.Core.ViewModels
 					}
 				}
 
-				if (progressData.ContainsKey(key))
+				if (string.IsNullOrEmpty(key))
+				{
+					// A figure without a key is never stored.
+				}
+				else if (progressData.ContainsKey(key))
 				{
 					progressData[key] = value;
 				}

@@ -36,6 +36,8 @@ namespace BelsaLix.Core.ViewModels
         private readonly IPushDataFileRepository _pushDataFileRepository;
         private readonly IRecipeDatabaseRepository _recipeDatabaseRepository;
         private readonly IMaterialDatabaseRepository _materialDatabaseRepository;
+        private readonly IDogRewardDatabaseRepository _dogRewardDatabaseRepository;
+        private readonly IAmiiboDatabaseRepository _amiiboDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
         #endregion
 
@@ -75,7 +77,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IDogRewardDatabaseRepository dogRewardDatabaseRepository, IAmiiboDatabaseRepository amiiboDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -90,6 +92,8 @@ namespace BelsaLix.Core.ViewModels
             _pushDataFileRepository = pushDataFileRepository;
             _recipeDatabaseRepository = recipeDatabaseRepository;
             _materialDatabaseRepository = materialDatabaseRepository;
+            _dogRewardDatabaseRepository = dogRewardDatabaseRepository;
+            _amiiboDatabaseRepository = amiiboDatabaseRepository;
 
             // Read once per instance; lock state changes therefore only come from
             // PurchasedUnlocks, which is re-read on each rebuild.
@@ -189,6 +193,21 @@ namespace BelsaLix.Core.ViewModels
             if (_materialDatabaseRepository.GetEntryCount() > 0)
             {
                 menu.Add(GetMenuItem<ItemRootViewModel>("Material.png", AppResources.ItemRootPage_Title));
+            }
+
+            if (_enemyDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<EnemyRootViewModel>("Enemy.png", AppResources.EnemyRootPage_Title));
+            }
+
+            if (_dogRewardDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<DogRewardViewModel>("DogReward.png", AppResources.DogRewardPage_Title));
+            }
+
+            if (_amiiboDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<AmiibosViewModel>("Amiibo.png", AppResources.AmiibosPage_Title));
             }
 
             if (_guideDatabaseRepository.Count() > 0)

@@ -11,7 +11,7 @@ namespace BelsaLix.Core.Model.Data
     /// Enemies sharing one category; every member reads from the first element, so an empty group
     /// throws.
     /// </summary>
-    public class EnemyGroup : ObservableCollection<Enemy>
+    public class EnemyGroup : ObservableCollection<Enemy>, IGroupHeader
     {
         public string Category => this.First().Category;
 
@@ -22,5 +22,7 @@ namespace BelsaLix.Core.Model.Data
         public uint CategoryOrder => Category == AppResources.DB_ENEMIES_OTHER_CATEGORY ? UInt32.MaxValue : BitConverter.ToUInt32(Encoding.UTF8.GetBytes(Category).SubArray(0, 4, ArrayExtension.FillPosition.End).Reverse().ToArray(), 0);
 
         public string Mode => this.First().Mode;
+
+        public string HeaderKey => Category;
     }
 }

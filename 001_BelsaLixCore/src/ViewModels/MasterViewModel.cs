@@ -36,6 +36,7 @@ namespace BelsaLix.Core.ViewModels
         private readonly IPushDataFileRepository _pushDataFileRepository;
         private readonly IRecipeDatabaseRepository _recipeDatabaseRepository;
         private readonly IMaterialDatabaseRepository _materialDatabaseRepository;
+        private readonly IWeaponDatabaseRepository _weaponDatabaseRepository;
         private readonly IDogRewardDatabaseRepository _dogRewardDatabaseRepository;
         private readonly IAmiiboDatabaseRepository _amiiboDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
@@ -77,7 +78,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IDogRewardDatabaseRepository dogRewardDatabaseRepository, IAmiiboDatabaseRepository amiiboDatabaseRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IWeaponDatabaseRepository weaponDatabaseRepository, IDogRewardDatabaseRepository dogRewardDatabaseRepository, IAmiiboDatabaseRepository amiiboDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -92,6 +93,7 @@ namespace BelsaLix.Core.ViewModels
             _pushDataFileRepository = pushDataFileRepository;
             _recipeDatabaseRepository = recipeDatabaseRepository;
             _materialDatabaseRepository = materialDatabaseRepository;
+            _weaponDatabaseRepository = weaponDatabaseRepository;
             _dogRewardDatabaseRepository = dogRewardDatabaseRepository;
             _amiiboDatabaseRepository = amiiboDatabaseRepository;
 
@@ -137,6 +139,10 @@ namespace BelsaLix.Core.ViewModels
                 }
                 else if (currentViewModel.GetType() != item.ViewModelType)
                 {
+                    // A speedrun in progress is only left after its warning.
+                    if (currentViewModel is SpeedrunViewModel speedrunViewModel && !await speedrunViewModel.ShouldNavigateNewPage())
+                        return;
+
                     await item.NavigationFunction(item);
                 }
             });
@@ -193,6 +199,11 @@ namespace BelsaLix.Core.ViewModels
             if (_materialDatabaseRepository.GetEntryCount() > 0)
             {
                 menu.Add(GetMenuItem<ItemRootViewModel>("Material.png", AppResources.ItemRootPage_Title));
+            }
+
+            if (_weaponDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<WeaponDetailsRootViewModel>("Weapons.png", AppResources.WeaponDetailsRootPage_Title));
             }
 
             if (_enemyDatabaseRepository.GetEntryCount() > 0)

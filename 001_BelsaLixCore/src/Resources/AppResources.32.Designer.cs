@@ -595,5 +595,10 @@ namespace BelsaLix.Core.Resources {
                 return ResourceManager.GetString("DB_MASTER_TRIAL_GUIDE_FINAL_TRIALS_14TH_LEVELSTRUCTURE", resourceCulture);
             }
         }
+        public static string DB_MASTER_TRIAL_GUIDE_FINAL_TRIALS_SET {
+            get {
+                return ResourceManager.GetString("DB_MASTER_TRIAL_GUIDE_FINAL_TRIALS_SET", resourceCulture);
+            }
+        }
     }
 }

@@ -36,6 +36,8 @@ namespace BelsaLix.Core.ViewModels
         private readonly IPushDataFileRepository _pushDataFileRepository;
         private readonly IRecipeDatabaseRepository _recipeDatabaseRepository;
         private readonly IMaterialDatabaseRepository _materialDatabaseRepository;
+        private readonly IMasterTrialGuideEntryDatabaseRepository _masterTrialGuideEntryDatabaseRepository;
+        private readonly IMinigameDatabaseRepository _minigameDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
         #endregion
 
@@ -75,7 +77,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IMasterTrialGuideEntryDatabaseRepository masterTrialGuideEntryDatabaseRepository, IMinigameDatabaseRepository minigameDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -90,6 +92,8 @@ namespace BelsaLix.Core.ViewModels
             _pushDataFileRepository = pushDataFileRepository;
             _recipeDatabaseRepository = recipeDatabaseRepository;
             _materialDatabaseRepository = materialDatabaseRepository;
+            _masterTrialGuideEntryDatabaseRepository = masterTrialGuideEntryDatabaseRepository;
+            _minigameDatabaseRepository = minigameDatabaseRepository;
 
             // Read once per instance; lock state changes therefore only come from
             // PurchasedUnlocks, which is re-read on each rebuild.
@@ -212,6 +216,16 @@ namespace BelsaLix.Core.ViewModels
                 menu.Add(GetMenuItem<SpeedrunLeaderboardRootViewModel>("SpeedrunLeaderboard.png", AppResources.SpeedrunLeaderboardRootPage_Title));
             }
 
+
+            if (_masterTrialGuideEntryDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<MasterTrialGuideRootViewModel>("MasterTrialGuide.png", AppResources.MasterTrialGuideRootPage_Title));
+            }
+
+            if (_minigameDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<MinigameViewModel>("Minigame.png", AppResources.MinigamePage_Title));
+            }
 
             if (_tipsAndTricksDatabaseRepository.GetEntryCount() > 0)
             {

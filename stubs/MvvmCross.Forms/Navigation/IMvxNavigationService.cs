@@ -5,7 +5,7 @@ using MvvmCross.ViewModels;
 
 namespace MvvmCross.Navigation
 {
-    /// <summary>Each Navigate builds the view model, prepares it, awaits its Initialize and then shows its page.</summary>
+    /// <summary>Each Navigate builds the view model, prepares it, starts its Initialize, shows its page and then awaits the Initialize.</summary>
     public interface IMvxNavigationService
     {
         Task Navigate<TViewModel>() where TViewModel : IMvxViewModel;

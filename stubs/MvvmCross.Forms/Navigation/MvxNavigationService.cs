@@ -85,11 +85,12 @@ namespace MvvmCross.Navigation
             return (IMvxViewModel)_ioCProvider.IoCConstruct(viewModelType);
         }
 
-        /// <summary>Initialize is awaited first, so the page sees loaded data.</summary>
+        /// <summary>As MvvmCross does: Initialize starts before the page is shown and is awaited after it.</summary>
         private async Task ShowAsync(IMvxViewModel viewModel)
         {
-            await viewModel.Initialize();
+            var initialize = viewModel.Initialize();
             await _presenter.Show(viewModel);
+            await initialize;
         }
 
         /// <summary>

@@ -1,0 +1,8 @@
+using BelsaLix.Core.Model.Data;
+
+namespace BelsaLix.Core.Repositories
+{
+    public interface IMasterTrialGuideEntryDatabaseRepository : IDatabaseRepository<MasterTrialGuideEntry>
+    {
+    }
+}

@@ -39,6 +39,8 @@ namespace BelsaLix.Core.ViewModels
         private readonly IWeaponDatabaseRepository _weaponDatabaseRepository;
         private readonly IDogRewardDatabaseRepository _dogRewardDatabaseRepository;
         private readonly IAmiiboDatabaseRepository _amiiboDatabaseRepository;
+        private readonly IMasterTrialGuideEntryDatabaseRepository _masterTrialGuideEntryDatabaseRepository;
+        private readonly IMinigameDatabaseRepository _minigameDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
         #endregion
 
@@ -78,7 +80,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IWeaponDatabaseRepository weaponDatabaseRepository, IDogRewardDatabaseRepository dogRewardDatabaseRepository, IAmiiboDatabaseRepository amiiboDatabaseRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IWeaponDatabaseRepository weaponDatabaseRepository, IDogRewardDatabaseRepository dogRewardDatabaseRepository, IAmiiboDatabaseRepository amiiboDatabaseRepository, IMasterTrialGuideEntryDatabaseRepository masterTrialGuideEntryDatabaseRepository, IMinigameDatabaseRepository minigameDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -96,6 +98,8 @@ namespace BelsaLix.Core.ViewModels
             _weaponDatabaseRepository = weaponDatabaseRepository;
             _dogRewardDatabaseRepository = dogRewardDatabaseRepository;
             _amiiboDatabaseRepository = amiiboDatabaseRepository;
+            _masterTrialGuideEntryDatabaseRepository = masterTrialGuideEntryDatabaseRepository;
+            _minigameDatabaseRepository = minigameDatabaseRepository;
 
             // Read once per instance; lock state changes therefore only come from
             // PurchasedUnlocks, which is re-read on each rebuild.
@@ -238,6 +242,16 @@ namespace BelsaLix.Core.ViewModels
                 menu.Add(GetMenuItem<SpeedrunLeaderboardRootViewModel>("SpeedrunLeaderboard.png", AppResources.SpeedrunLeaderboardRootPage_Title));
             }
 
+
+            if (_masterTrialGuideEntryDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<MasterTrialGuideRootViewModel>("MasterTrialGuide.png", AppResources.MasterTrialGuideRootPage_Title));
+            }
+
+            if (_minigameDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<MinigameViewModel>("Minigame.png", AppResources.MinigamePage_Title));
+            }
 
             if (_tipsAndTricksDatabaseRepository.GetEntryCount() > 0)
             {

@@ -1,4 +1,5 @@
 using System;
+using BelsaLix.Host.Platform;
 using Xamarin.Forms.Platform.Text;
 
 namespace BelsaLix.Host
@@ -16,6 +17,7 @@ namespace BelsaLix.Host
 
             while (true)
             {
+                PushReceiver.ReceiveInbox();
                 Console.WriteLine(screen.Render());
                 Console.Write("> ");
                 var line = Console.ReadLine();

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 
 namespace BelsaLix.Core.DependencyServices
@@ -16,5 +17,21 @@ namespace BelsaLix.Core.DependencyServices
         Task Migrate();
 
         Task SkipMigrate();
+
+        /// <summary>
+        /// The migrations that the information screen offers to run on demand; empty when none
+        /// applies.
+        /// </summary>
+        SpecialMigration[] GetSpecialMigrations();
+    }
+
+    /// <summary>
+    /// A migration the user starts from the information screen.
+    /// </summary>
+    public class SpecialMigration
+    {
+        public string Title { get; set; }
+
+        public Func<Task> Migrate { get; set; }
     }
 }

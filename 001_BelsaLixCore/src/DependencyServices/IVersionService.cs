@@ -8,5 +8,10 @@ namespace BelsaLix.Core.DependencyServices
         bool CanUseInAppPurchases();
 
         string GetAppVersion();
+
+        /// <summary>
+        /// True for a test build; the information screen then offers to remove the unlocks.
+        /// </summary>
+        bool IsBeta();
     }
 }

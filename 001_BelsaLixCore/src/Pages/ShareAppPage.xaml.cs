@@ -6,6 +6,7 @@ using BelsaLix.Core.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using VisualElement = Xamarin.Forms.VisualElement;
 using Xamarin.Forms.Xaml;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;

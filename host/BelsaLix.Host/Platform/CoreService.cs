@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using BelsaLix.Core.DependencyServices;
 using BelsaLix.Core.Model.Settings;
 using MvvmCross;
@@ -25,6 +28,31 @@ namespace BelsaLix.Host.Platform
         {
             Directory.CreateDirectory(FileSystem.AppDataDirectory);
             return Path.Combine(FileSystem.AppDataDirectory, fileName);
+        }
+
+        /// <summary>
+        /// The packages this build runs on, each with the version of its loaded assembly.
+        /// </summary>
+        public IEnumerable<UsedLibrary> GetUsedLibraries()
+        {
+            return new[]
+            {
+                Library(typeof(Xamarin.Forms.Application), "Xamarin.Forms", "Cross-platform UI toolkit", "https://github.com/xamarin/Xamarin.Forms"),
+                Library(typeof(Newtonsoft.Json.JsonConvert), "Json.NET", "JSON framework", "https://github.com/JamesNK/Newtonsoft.Json"),
+                Library(typeof(SQLite.SQLiteConnection), "sqlite-net", "SQLite access and object mapping", "https://github.com/praeclarum/sqlite-net")
+            };
+        }
+
+        private static UsedLibrary Library(Type type, string name, string description, string projectUrl)
+        {
+            var assembly = type.Assembly;
+            return new UsedLibrary
+            {
+                Name = name,
+                UsedVersion = assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>()?.InformationalVersion ?? assembly.GetName().Version.ToString(),
+                Description = description,
+                ProjectUrl = projectUrl
+            };
         }
     }
 }

@@ -17,5 +17,13 @@ namespace BelsaLix.Host.Platform
         {
             return AppInfo.VersionString;
         }
+
+        /// <summary>
+        /// The host runs the release build.
+        /// </summary>
+        public bool IsBeta()
+        {
+            return false;
+        }
     }
 }

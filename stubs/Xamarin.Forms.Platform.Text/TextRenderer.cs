@@ -295,9 +295,27 @@ namespace Xamarin.Forms.Platform.Text
                     foreach (var child in grid.Children.OrderBy(Grid.GetRow).ThenBy(Grid.GetColumn).ToList())
                         RenderView(child, tap);
                     break;
+                case SwipeView swipe: RenderSwipeView(swipe, tap); break;
                 case View other:
                     RenderOther(other, tap);
                     break;
+            }
+        }
+
+        /// <summary>A swipe view shows its content, then each swipe item as "[swipe] TEXT", tapped by its text
+        /// followed by the content's (e.g. "tap Delete Some title").</summary>
+        void RenderSwipeView(SwipeView swipe, Action tap)
+        {
+            int first = Lines.Count;
+            RenderView(swipe.Content, tap);
+            var content = string.Join(" ", Lines.Skip(first).Select(l => l.Trim()));
+            var items = new[] { swipe.LeftItems, swipe.RightItems, swipe.TopItems, swipe.BottomItems };
+            foreach (var item in items.Where(i => i != null).SelectMany(i => i).Cast<ISwipeItem>().Where(i => i.IsVisible).ToList())
+            {
+                var view = item as SwipeItemView;
+                var own = view != null ? Capture(() => RenderView(view.Content, null)) : ((MenuItem)item).Text;
+                Line($"[swipe] {own}");
+                Leaf($"{own} {content}", item.OnInvoked, view?.IsEnabled ?? ((MenuItem)item).IsEnabled, own);
             }
         }
 

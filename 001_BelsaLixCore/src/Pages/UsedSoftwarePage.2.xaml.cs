@@ -11,8 +11,6 @@ using IosCell = Xamarin.Forms.PlatformConfiguration.iOSSpecific.Cell;
 
 namespace BelsaLix.Core.Pages
 {
-	[XamlCompilation (XamlCompilationOptions.Compile)]
-	[MvxMasterDetailPagePresentation (MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
 	public partial class UsedSoftwarePage : MvxContentPage<UsedSoftwareViewModel>
 	{
 		/// <summary>

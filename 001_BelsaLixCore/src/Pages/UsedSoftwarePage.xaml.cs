@@ -14,6 +14,9 @@ namespace BelsaLix.Core.Pages
     [MvxMasterDetailPagePresentation(Position = MvvmCross.Forms.Presenters.Attributes.MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class UsedSoftwarePage : MvxContentPage<UsedSoftwareViewModel>
     {
+        private Controls.CustomTableView ContentTable;
+        private TableSection LibrariesTable;
+
         public UsedSoftwarePage()
         {
             InitializeComponent();

@@ -1,7 +1,13 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using BelsaLix.Core.DependencyServices;
 using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Pages;
+using BelsaLix.Core.Repositories;
+using BelsaLix.Host.Platform;
 using MvvmCross;
+using Xamarin.Forms.Platform.Text;
 using Xunit;
 
 namespace BelsaLix.Tests
@@ -42,6 +48,68 @@ namespace BelsaLix.Tests
             Assert.IsType<MasterDetailPage>(test.App.MainPage);
             Assert.Equal("{}", Mvx.IoCProvider.Resolve<IAppSettings>().Progress);
             Assert.False(Directory.Exists(Path.Combine(test.AppData, "legacy")));
+        }
+    
+        private static void Receive(params string[] pairs)
+        {
+            var message = new Dictionary<string, string>();
+            for (var i = 0; i < pairs.Length; i += 2)
+                message[pairs[i]] = pairs[i + 1];
+            TextPlatform.Run(() => PushReceiver.Receive(message));
+        }
+
+        [Fact]
+        public void PushMessageIsListedPinnedAndDeletedWithTheMenuEntryFollowing()
+        {
+            using var test = new TestApp(withServer: false).Start();
+            Assert.DoesNotContain("Messages", test.Do("menu"));
+            Receive("title", "Older news", "message", "Sky map");
+            Receive("title", "Newer news", "message", "Depths");
+
+            var screen = test.Do("tap Messages");
+            Assert.True(screen.IndexOf("Newer news") < screen.IndexOf("Older news"));
+
+            screen = test.Do("tap Pin Older");
+            Assert.True(screen.IndexOf("Older news") < screen.IndexOf("Newer news"));
+            Assert.True(Mvx.IoCProvider.Resolve<IPushDataFileRepository>().GetAll().Single(d => d.Title == "Older news").Sticky);
+
+            test.Do("tap Delete Older");
+            Assert.DoesNotContain("news", test.Do("tap Delete Newer"));
+            Assert.DoesNotContain("Messages", test.Do("menu"));
+        }
+
+        [Fact]
+        public void MessageWithoutTitleOpensUnderTheFallbackTitleWithItsBody()
+        {
+            using var test = new TestApp(withServer: false).Start();
+            Receive("body", "Weekend event");
+            test.Do("menu");
+            test.Do("tap Messages");
+
+            var screen = test.Do("tap Weekend event");
+            Assert.Contains("== Message ==", screen);
+            Assert.Contains("Weekend event", screen);
+        }
+
+        [Fact]
+        public void PushMessagesAreNotKeptWithoutTheUsersConsent()
+        {
+            using var test = new TestApp(withServer: false).Start();
+            Mvx.IoCProvider.Resolve<IAppSettings>().AllowPushMessages = false;
+            Receive("title", "News");
+
+            Assert.Equal(0, Mvx.IoCProvider.Resolve<IPushDataFileRepository>().Count());
+        }
+
+        [Fact]
+        public void InformationShowsTheAppVersion()
+        {
+            using var test = new TestApp(withServer: false).Start();
+            test.Do("menu");
+
+            var screen = test.Do("tap Information");
+            Assert.Contains("== Information ==", screen);
+            Assert.Contains("\n" + Mvx.IoCProvider.Resolve<IVersionService>().GetAppVersion() + "\n", screen);
         }
     }
 }

@@ -111,5 +111,19 @@ namespace BelsaLix.Tests
             Assert.Contains("== Information ==", screen);
             Assert.Contains("\n" + Mvx.IoCProvider.Resolve<IVersionService>().GetAppVersion() + "\n", screen);
         }
+    
+        [Fact]
+        public void ContactOffersTheFaqUntilItWasOpenedOnce()
+        {
+            using var test = new TestApp(withServer: false).Start();
+            test.Do("menu");
+            test.Do("tap Help");
+            test.Do("tap E-mail");
+
+            Assert.Contains("Where is my progress stored?", test.Do("answer Open FAQ"));
+            test.Do("back");
+            test.Do("tap E-mail");
+            Assert.Empty(test.Screen.OpenDialogs);
+        }
     }
 }

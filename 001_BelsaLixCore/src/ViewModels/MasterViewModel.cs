@@ -37,6 +37,8 @@ namespace BelsaLix.Core.ViewModels
         private readonly IRecipeDatabaseRepository _recipeDatabaseRepository;
         private readonly IMaterialDatabaseRepository _materialDatabaseRepository;
         private readonly IWeaponDatabaseRepository _weaponDatabaseRepository;
+        private readonly IDogRewardDatabaseRepository _dogRewardDatabaseRepository;
+        private readonly IAmiiboDatabaseRepository _amiiboDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
         #endregion
 
@@ -76,7 +78,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IWeaponDatabaseRepository weaponDatabaseRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IWeaponDatabaseRepository weaponDatabaseRepository, IDogRewardDatabaseRepository dogRewardDatabaseRepository, IAmiiboDatabaseRepository amiiboDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -92,6 +94,8 @@ namespace BelsaLix.Core.ViewModels
             _recipeDatabaseRepository = recipeDatabaseRepository;
             _materialDatabaseRepository = materialDatabaseRepository;
             _weaponDatabaseRepository = weaponDatabaseRepository;
+            _dogRewardDatabaseRepository = dogRewardDatabaseRepository;
+            _amiiboDatabaseRepository = amiiboDatabaseRepository;
 
             // Read once per instance; lock state changes therefore only come from
             // PurchasedUnlocks, which is re-read on each rebuild.
@@ -200,6 +204,21 @@ namespace BelsaLix.Core.ViewModels
             if (_weaponDatabaseRepository.GetEntryCount() > 0)
             {
                 menu.Add(GetMenuItem<WeaponDetailsRootViewModel>("Weapons.png", AppResources.WeaponDetailsRootPage_Title));
+            }
+
+            if (_enemyDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<EnemyRootViewModel>("Enemy.png", AppResources.EnemyRootPage_Title));
+            }
+
+            if (_dogRewardDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<DogRewardViewModel>("DogReward.png", AppResources.DogRewardPage_Title));
+            }
+
+            if (_amiiboDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<AmiibosViewModel>("Amiibo.png", AppResources.AmiibosPage_Title));
             }
 
             if (_guideDatabaseRepository.Count() > 0)

@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Essentials Share (served build throws off-device): the phone's share sheet is a
-// typed path here; the shared file is copied there.
+// typed path here; the shared file is copied there. A shared text is written to the console.
+using System;
 using System.IO;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -19,8 +20,23 @@ public class ShareFileRequest
     public ShareFile File { get; set; }
 }
 
+public class ShareTextRequest
+{
+    public string Title { get; set; }
+    public string Subject { get; set; }
+    public string Text { get; set; }
+}
+
 public static class Share
 {
+    public static Task RequestAsync(ShareTextRequest request)
+    {
+        if (request == null)
+            throw new ArgumentNullException(nameof(request));
+        Console.Out.WriteLine($"[share] {request.Title}: {request.Subject} | {request.Text}");
+        return Task.CompletedTask;
+    }
+
     /// <summary>Asks for the path to copy the file to; no answer shares nothing.</summary>
     public static async Task RequestAsync(ShareFileRequest request)
     {

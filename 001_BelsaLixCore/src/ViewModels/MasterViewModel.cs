@@ -37,6 +37,10 @@ namespace BelsaLix.Core.ViewModels
         private readonly IRecipeDatabaseRepository _recipeDatabaseRepository;
         private readonly IMaterialDatabaseRepository _materialDatabaseRepository;
         private readonly IWeaponDatabaseRepository _weaponDatabaseRepository;
+        private readonly IDogRewardDatabaseRepository _dogRewardDatabaseRepository;
+        private readonly IAmiiboDatabaseRepository _amiiboDatabaseRepository;
+        private readonly IMasterTrialGuideEntryDatabaseRepository _masterTrialGuideEntryDatabaseRepository;
+        private readonly IMinigameDatabaseRepository _minigameDatabaseRepository;
         private readonly HashSet<string> _defaultLockedViewModels;
         #endregion
 
@@ -76,7 +80,7 @@ namespace BelsaLix.Core.ViewModels
         #endregion
 
         #region constructors
-        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IWeaponDatabaseRepository weaponDatabaseRepository)
+        public MasterViewModel(IMvxMessenger messenger, IAppSettings settings, IMvxNavigationService navigationService, IVersionService versionService, IMapDatabaseRepository mapDatabaseRepository, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository, IEnemyDatabaseRepository enemyDatabaseRepository, IGuideDatabaseRepository guideDatabaseRepository, ISpeedrunCategoryDatabaseRepository speedrunCategoryDatabaseRepository, ISpeedrunStepDatabaseRepository speedrunStepDatabaseRepository, ITipsAndTricksDatabaseRepository tipsAndTricksDatabaseRepository, IPushDataFileRepository pushDataFileRepository, IRecipeDatabaseRepository recipeDatabaseRepository, IMaterialDatabaseRepository materialDatabaseRepository, IWeaponDatabaseRepository weaponDatabaseRepository, IDogRewardDatabaseRepository dogRewardDatabaseRepository, IAmiiboDatabaseRepository amiiboDatabaseRepository, IMasterTrialGuideEntryDatabaseRepository masterTrialGuideEntryDatabaseRepository, IMinigameDatabaseRepository minigameDatabaseRepository)
         {
             _settings = settings;
             _navigationService = navigationService;
@@ -92,6 +96,10 @@ namespace BelsaLix.Core.ViewModels
             _recipeDatabaseRepository = recipeDatabaseRepository;
             _materialDatabaseRepository = materialDatabaseRepository;
             _weaponDatabaseRepository = weaponDatabaseRepository;
+            _dogRewardDatabaseRepository = dogRewardDatabaseRepository;
+            _amiiboDatabaseRepository = amiiboDatabaseRepository;
+            _masterTrialGuideEntryDatabaseRepository = masterTrialGuideEntryDatabaseRepository;
+            _minigameDatabaseRepository = minigameDatabaseRepository;
 
             // Read once per instance; lock state changes therefore only come from
             // PurchasedUnlocks, which is re-read on each rebuild.
@@ -203,6 +211,21 @@ namespace BelsaLix.Core.ViewModels
                 menu.Add(GetMenuItem<WeaponDetailsRootViewModel>("Weapons.png", AppResources.WeaponDetailsRootPage_Title));
             }
 
+            if (_enemyDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<EnemyRootViewModel>("Enemy.png", AppResources.EnemyRootPage_Title));
+            }
+
+            if (_dogRewardDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<DogRewardViewModel>("DogReward.png", AppResources.DogRewardPage_Title));
+            }
+
+            if (_amiiboDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<AmiibosViewModel>("Amiibo.png", AppResources.AmiibosPage_Title));
+            }
+
             if (_guideDatabaseRepository.Count() > 0)
             {
                 menu.Add(GetMenuItem<GuideSelectionViewModel>("Guide.png", AppResources.GuideSelectionPage_Title));
@@ -220,6 +243,16 @@ namespace BelsaLix.Core.ViewModels
                 menu.Add(GetMenuItem<SpeedrunLeaderboardRootViewModel>("SpeedrunLeaderboard.png", AppResources.SpeedrunLeaderboardRootPage_Title));
             }
 
+
+            if (_masterTrialGuideEntryDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<MasterTrialGuideRootViewModel>("MasterTrialGuide.png", AppResources.MasterTrialGuideRootPage_Title));
+            }
+
+            if (_minigameDatabaseRepository.GetEntryCount() > 0)
+            {
+                menu.Add(GetMenuItem<MinigameViewModel>("Minigame.png", AppResources.MinigamePage_Title));
+            }
 
             if (_tipsAndTricksDatabaseRepository.GetEntryCount() > 0)
             {

@@ -22,6 +22,7 @@ namespace BelsaLix.Core.ViewModels
         private readonly IUserDialogs _userDialogs;
         private ISimpleTitleTabViewModel _activeTabViewModel;
         private JObject _sponsors;
+        private Task _download;
 
         /// <summary>
         /// Guards the tab navigation so it runs only on the first appearance.
@@ -51,16 +52,9 @@ namespace BelsaLix.Core.ViewModels
             _userDialogs = userDialogs;
         }
 
-        public override async Task Initialize()
+        public override Task Initialize()
         {
-            try
-            {
-                _sponsors = await _httpClientService.GetSponsors();
-            }
-            catch (Exception)
-            {
-                // Without the lists the tabs show none; the message follows when the screen shows.
-            }
+            return _download = DownloadAsync();
         }
 
         public override async void ViewAppearing()
@@ -71,6 +65,7 @@ namespace BelsaLix.Core.ViewModels
                 return;
 
             _viewModelIsLoaded = true;
+            await _download;
             if (_sponsors == null)
                 _userDialogs.Alert(AppResources.SponsorRootViewModel_Initialize_DownloadError_Message);
 
@@ -82,6 +77,18 @@ namespace BelsaLix.Core.ViewModels
         public void SetCurrentTabViewModel(IMvxViewModel viewModel)
         {
             ActiveTabViewModel = viewModel as ISimpleTitleTabViewModel;
+        }
+
+        private async Task DownloadAsync()
+        {
+            try
+            {
+                _sponsors = await _httpClientService.GetSponsors();
+            }
+            catch (Exception)
+            {
+                // Without the lists the tabs show none; the message follows when the screen shows.
+            }
         }
 
         private SponsorViewModelEntry[] Entries(string list)

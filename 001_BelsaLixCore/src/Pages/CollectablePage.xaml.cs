@@ -12,7 +12,6 @@ using FFImageLoading.Forms;
 using FFImageLoading.Forms.Args;
 using MvvmCross.Base;
 using MvvmCross.IoC;
-using BelsaLix.Core.ColorSchemes;
 
 namespace BelsaLix.Core.Pages
 {
@@ -24,16 +23,9 @@ namespace BelsaLix.Core.Pages
         {
             InitializeComponent();
 
-            // The handler is attached to a process-wide singleton and is never removed, so the
-            // service keeps this page alive and every constructed page adds another handler.
-            MvxSingleton<IColorSchemeService>.Instance.ColorSchemeChanged += async (sender, args) => await ThemeChanged();
-        }
-
-        private async Task ThemeChanged ()
-        {
-            // The cast throws if CollectableIcon is not an FFSvgImage; the colour is read from
-            // this page's resources at the moment the theme changes.
-            await ((FFSvgImage)CollectableIcon).UpdateColors(this.Resources["BaseAccentColor"], false, 2000);
+            // The recolouring of a CollectableIcon on a colour scheme change stays out: no colour
+            // scheme service, SVG image or such icon stands in this app (IThemeService only applies
+            // a theme and tells no one), and the theme colours are dynamic resources anyway.
         }
 
         private static DataTemplate CreateHeaderTemplate()

@@ -1,11 +1,69 @@
+using System.Linq;
+using System.Threading.Tasks;
+using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
+using BelsaLix.Core.Model.Data;
+using BelsaLix.Core.Repositories;
 
 namespace BelsaLix.Core.ViewModels
 {
     /// <summary>
-    /// A screen of the side menu; its content comes with the screen's own page.
+    /// The checklists: a tab for each collectable group shown as a tab, in group order, and the
+    /// "More" tab holding the others.
     /// </summary>
     public class CollectableRootViewModel : MvxViewModel
     {
+        private readonly IMvxNavigationService _navigationService;
+        private readonly ICollectableGroupsDatabaseRepository _collectableGroupsDatabaseRepository;
+        private bool _viewModelIsLoaded;
+
+        private CollectableViewModel _activeTabViewModel;
+        /// <summary>
+        /// The shown tab, whose search, and progress, the title bar shows; none on the "More" tab.
+        /// </summary>
+        public CollectableViewModel ActiveTabViewModel
+        {
+            get => _activeTabViewModel;
+            private set => SetProperty(ref _activeTabViewModel, value);
+        }
+
+        public CollectableRootViewModel(IMvxNavigationService navigationService, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository)
+        {
+            _navigationService = navigationService;
+            _collectableGroupsDatabaseRepository = collectableGroupsDatabaseRepository;
+        }
+
+        public override void ViewAppearing()
+        {
+            if (!_viewModelIsLoaded)
+            {
+                // Not awaited: the tabs are added one after the other once the page shows.
+                ShowTabs();
+                _viewModelIsLoaded = true;
+            }
+
+            base.ViewAppearing();
+        }
+
+        public void SetCurrentTabViewModel(IMvxViewModel viewModel)
+        {
+            ActiveTabViewModel = viewModel as CollectableViewModel;
+        }
+
+        private async Task ShowTabs()
+        {
+            var displays = await _collectableGroupsDatabaseRepository.GetDisplaysAsync();
+            foreach (var display in displays.Where(d => d.Display == GroupDisplay.Tab))
+            {
+                if (string.IsNullOrEmpty(display.GroupBy))
+                    await _navigationService.Navigate<CollectableViewModel, CollectableGroupsDisplay>(display);
+                else
+                    await _navigationService.Navigate<CollectableGroupingViewModel, CollectableGroupsDisplay>(display);
+            }
+
+            var more = displays.Where(d => d.Display == GroupDisplay.More).ToArray();
+            if (more.Any())
+                await _navigationService.Navigate<CollectableMoreTabViewModel, CollectableGroupsDisplay[]>(more);
+        }
     }
 }

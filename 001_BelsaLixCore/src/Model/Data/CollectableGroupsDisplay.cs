@@ -1,5 +1,6 @@
 using SQLite;
 using Newtonsoft.Json;
+using BelsaLix.Core.Resources;
 
 namespace BelsaLix.Core.Model.Data
 {
@@ -35,5 +36,17 @@ namespace BelsaLix.Core.Model.Data
 
         [Column("sort_by")]
         public string SortBy { get; set; }
+
+        [Ignore]
+        public string Title => AppResources.ResourceManager.GetString("CollectablePage_" + GroupKey + "_Title");
+
+        [Ignore]
+        public string Icon => "Tab_" + GroupKey + ".png";
+
+        /// <summary>
+        /// The progress of the group, as its tile on the "More" tab shows it.
+        /// </summary>
+        [Ignore]
+        public string Detail { get; set; }
     }
 }

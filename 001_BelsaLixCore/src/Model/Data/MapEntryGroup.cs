@@ -4,7 +4,7 @@ using BelsaLix.Core.Resources;
 
 namespace BelsaLix.Core.Model.Data
 {
-    public class MapEntryGroup : ProgressBaseGroup<MapEntry>
+    public class MapEntryGroup : ProgressBaseGroup<MapEntry>, IGroupHeader
     {
         private readonly string _groupingKey;
 
@@ -15,6 +15,8 @@ namespace BelsaLix.Core.Model.Data
         public string Type => this.First().Type;
 
         public string Mode => this.First().Mode;
+
+        public string HeaderKey => Title;
 
         /// <summary>
         /// Group title chosen by the grouping key, matched case-insensitively; all branches read

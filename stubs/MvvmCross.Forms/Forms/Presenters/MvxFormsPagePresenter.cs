@@ -26,8 +26,8 @@ namespace MvvmCross.Forms.Presenters
     /// <item>Tabbed Root: the root FlyoutPage's Detail, else MainPage. Tab/Bottom: added to the TabbedPage shown
     /// (an open tab of the same view model type is selected instead).</item>
     /// <item>Modal: pushed modally.</item>
-    /// <item>No attribute: pushed on the NavigationPage of the top modal; else the root FlyoutPage's Detail (in a
-    /// NavigationPage); else pushed on the NavigationPage shown; else MainPage (in a NavigationPage).</item>
+    /// <item>No attribute: pushed on the NavigationPage of the top modal; else on the root FlyoutPage's Detail NavigationPage;
+    /// else the root FlyoutPage's Detail (in a NavigationPage); else pushed on the NavigationPage shown; else MainPage (in a NavigationPage).</item>
     /// </list>
     /// Pages are found as the subclass of MvxContentPage&lt;TViewModel&gt;, MvxTabbedPage&lt;TViewModel&gt; or
     /// MvxMasterDetailPage&lt;TViewModel&gt; for the view model type, else by name (XViewModel -> XPage).
@@ -267,6 +267,8 @@ namespace MvvmCross.Forms.Presenters
             var modals = App.MainPage?.Navigation.ModalStack;
             if (modals != null && modals.Count > 0 && TopNavigationPage() is NavigationPage modalNavigation)
                 await Push(modalNavigation, page);
+            else if (RootFlyout?.Detail is NavigationPage detailNavigation)
+                await Push(detailNavigation, page);
             else if (RootFlyout != null)
                 RootFlyout.Detail = new NavigationPage(page);
             else if (TopNavigationPage() is NavigationPage navigation)

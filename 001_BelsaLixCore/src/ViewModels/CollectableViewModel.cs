@@ -19,7 +19,7 @@ namespace BelsaLix.Core.ViewModels
     /// entries of the group's types in the active mode with their progress in the active save slot,
     /// searchable, sorted and grouped as the settings say, between the group's header and footer.
     /// </summary>
-    public class CollectableViewModel : GroupingSearchableDirectDataViewModel<MapEntryGroup, MapEntry>, IMvxViewModel<CollectableGroupsDisplay>, ICollectableTabViewModel, ISimpleTitleTabViewModel
+    public class CollectableViewModel : GroupingSearchableDirectDataViewModel<MapEntryGroup, MapEntry>, IMvxViewModel<CollectableGroupsDisplay>, ICollectableTabViewModel
     {
         private readonly ICollectableGroupsDatabaseRepository _collectableGroupsDatabaseRepository;
         private bool _isProgressLoading;

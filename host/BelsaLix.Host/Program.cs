@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using BelsaLix.Host.Platform;
 using Xamarin.Forms.Platform.Text;
 
 namespace BelsaLix.Host
@@ -17,6 +18,7 @@ namespace BelsaLix.Host
 
             while (true)
             {
+                PushReceiver.ReceiveInbox();
                 Console.WriteLine(screen.Render());
                 Console.Write("> ");
                 // The app goes on (timers, delayed work) while the person reads and types.

@@ -1,10 +1,7 @@
-using System.Threading.Tasks;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 using BelsaLix.Core.Model.Data;
-using BelsaLix.Core.Model.Settings;
-using BelsaLix.Core.Repositories;
 
 namespace BelsaLix.Core.ViewModels
 {
@@ -14,21 +11,16 @@ namespace BelsaLix.Core.ViewModels
     /// </summary>
     public class CollectableMoreTabViewModel : MvxViewModel<CollectableGroupsDisplay[]>
     {
-        private readonly IAppSettings _settings;
-        private readonly ICollectableGroupsDatabaseRepository _collectableGroupsDatabaseRepository;
-
         /// <summary>
-        /// The page binds it once, so it is filled before the page is shown.
+        /// The page binds it once, so it comes with the navigation, the progress of each group
+        /// counted already.
         /// </summary>
         public CollectableGroupsDisplay[] Data { get; private set; }
 
         public MvxAsyncCommand<CollectableGroupsDisplay> ShowTabCommand { get; }
 
-        public CollectableMoreTabViewModel(IAppSettings settings, IMvxNavigationService navigationService, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository)
+        public CollectableMoreTabViewModel(IMvxNavigationService navigationService)
         {
-            _settings = settings;
-            _collectableGroupsDatabaseRepository = collectableGroupsDatabaseRepository;
-
             ShowTabCommand = new MvxAsyncCommand<CollectableGroupsDisplay>(display => string.IsNullOrEmpty(display.GroupBy)
                 ? navigationService.Navigate<CollectableMoreViewModel, CollectableGroupsDisplay>(display)
                 : navigationService.Navigate<CollectableGroupingMoreViewModel, CollectableGroupsDisplay>(display));
@@ -37,18 +29,6 @@ namespace BelsaLix.Core.ViewModels
         public override void Prepare(CollectableGroupsDisplay[] parameter)
         {
             Data = parameter;
-        }
-
-        public override async Task Initialize()
-        {
-            await base.Initialize();
-
-            foreach (var display in Data)
-            {
-                var entries = await _collectableGroupsDatabaseRepository.GetMapEntriesAsync(display, _settings.ActiveMode);
-                CollectableViewModel.LoadProgress(_settings, entries);
-                display.Detail = CollectableViewModel.GetProgressText(entries);
-            }
         }
     }
 }

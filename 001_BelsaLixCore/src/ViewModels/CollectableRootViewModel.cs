@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 using BelsaLix.Core.Model.Data;
+using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Repositories;
 
 namespace BelsaLix.Core.ViewModels
@@ -13,6 +14,7 @@ namespace BelsaLix.Core.ViewModels
     /// </summary>
     public class CollectableRootViewModel : MvxViewModel
     {
+        private readonly IAppSettings _settings;
         private readonly IMvxNavigationService _navigationService;
         private readonly ICollectableGroupsDatabaseRepository _collectableGroupsDatabaseRepository;
         private bool _viewModelIsLoaded;
@@ -27,8 +29,9 @@ namespace BelsaLix.Core.ViewModels
             private set => SetProperty(ref _activeTabViewModel, value);
         }
 
-        public CollectableRootViewModel(IMvxNavigationService navigationService, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository)
+        public CollectableRootViewModel(IAppSettings settings, IMvxNavigationService navigationService, ICollectableGroupsDatabaseRepository collectableGroupsDatabaseRepository)
         {
+            _settings = settings;
             _navigationService = navigationService;
             _collectableGroupsDatabaseRepository = collectableGroupsDatabaseRepository;
         }
@@ -61,7 +64,15 @@ namespace BelsaLix.Core.ViewModels
                     await _navigationService.Navigate<CollectableGroupingViewModel, CollectableGroupsDisplay>(display);
             }
 
+            // The "More" tab binds its tiles once, so their progress is counted before it opens.
             var more = displays.Where(d => d.Display == GroupDisplay.More).ToArray();
+            foreach (var display in more)
+            {
+                var entries = await _collectableGroupsDatabaseRepository.GetMapEntriesAsync(display, _settings.ActiveMode);
+                CollectableViewModel.LoadProgress(_settings, entries);
+                display.Detail = CollectableViewModel.GetProgressText(entries);
+            }
+
             if (more.Any())
                 await _navigationService.Navigate<CollectableMoreTabViewModel, CollectableGroupsDisplay[]>(more);
         }

@@ -64,6 +64,7 @@ namespace BelsaLix.Core.ViewModels
             Prepare(entries);
 
             await base.Initialize();
+            await RaisePropertyChanged(() => ProgressText);
         }
 
         /// <summary>

@@ -81,7 +81,8 @@ namespace BelsaLix.Tests
         {
             using (var test = new TestApp().Start())
             {
-                var screen = Open(test, "Sponsors");
+                Open(test, "Sponsors");
+                var screen = test.Until("Tobin");
                 Assert.Matches(@"(?s)1\s+Mira\s+2 purchases\s+\$5\.98\s+- 2\s+Tobin", screen);
                 Assert.DoesNotContain("Oskar", screen);
                 Assert.Matches(@"(?s)1\s+Oskar.*Mira.*Tobin", test.Do("tap All apps"));
@@ -92,7 +93,10 @@ namespace BelsaLix.Tests
             }
 
             using (var test = new TestApp(withServer: false).Start())
-                Assert.Contains("The sponsor list could not be downloaded.", Open(test, "Sponsors"));
+            {
+                Open(test, "Sponsors");
+                Assert.Contains("The sponsor list could not be downloaded.", test.Until("could not be downloaded"));
+            }
         }
 
         [Fact]

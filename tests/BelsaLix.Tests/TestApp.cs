@@ -60,6 +60,22 @@ namespace BelsaLix.Tests
             return Screen.Render();
         }
 
+        /// <summary>
+        /// The screen once it shows the text, as a person waits for a download; fails after 10 s.
+        /// </summary>
+        public string Until(string text)
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            var screen = Screen.Render();
+            while (!screen.Contains(text) && clock.Elapsed < TimeSpan.FromSeconds(10))
+            {
+                System.Threading.Thread.Sleep(50);
+                TextPlatform.Pump();
+                screen = Screen.Render();
+            }
+            return screen;
+        }
+
         public void Dispose()
         {
             Server?.Dispose();

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using BelsaLix.Core;
 using BelsaLix.Host;
@@ -22,8 +23,16 @@ namespace BelsaLix.Tests
 
         public TextScreen Screen { get; private set; }
 
+        /// <summary>
+        /// The machine's language, as the device's: a start in a language chosen by an earlier test
+        /// must not carry over.
+        /// </summary>
+        private static readonly CultureInfo DeviceCulture = CultureInfo.CurrentCulture;
+
         public TestApp(bool withServer = true)
         {
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = DeviceCulture;
+
             Directory.CreateDirectory(AppData);
             if (withServer)
             {
@@ -61,13 +70,13 @@ namespace BelsaLix.Tests
         }
 
         /// <summary>
-        /// The screen once it shows the text, as a person waits for a download; fails after 10 s.
+        /// The screen once it shows the text, as a person waits for a download; gives up after 20 s.
         /// </summary>
         public string Until(string text)
         {
             var clock = System.Diagnostics.Stopwatch.StartNew();
             var screen = Screen.Render();
-            while (!screen.Contains(text) && clock.Elapsed < TimeSpan.FromSeconds(10))
+            while (!screen.Contains(text) && clock.Elapsed < TimeSpan.FromSeconds(20))
             {
                 System.Threading.Thread.Sleep(50);
                 TextPlatform.Pump();

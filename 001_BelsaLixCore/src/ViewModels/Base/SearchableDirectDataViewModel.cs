@@ -39,7 +39,7 @@ namespace BelsaLix.Core.ViewModels.Base {
 
 		protected IAppSettings appSettings;
 
-		protected T[] AllData { get; private set; }
+		protected T[] AllData { get; set; }
 
 		private T[] _data;
 		public T[] Data {

@@ -21,6 +21,7 @@ namespace BelsaLix.Host.Platform
 
         private readonly Dictionary<string, SQLiteConnection> _connections = new Dictionary<string, SQLiteConnection>();
         private readonly Dictionary<string, SQLiteAsyncConnection> _asyncConnections = new Dictionary<string, SQLiteAsyncConnection>();
+        private readonly HashSet<string> _seeded = new HashSet<string>();
 
         public string GetDatabasePath(Database database, string file = null)
         {
@@ -70,7 +71,12 @@ namespace BelsaLix.Host.Platform
             {
                 lock (_connections)
                 {
-                    CreateFromSeed(path);
+                    // Checked once per database file, not on every repository call.
+                    if (!_seeded.Contains(path))
+                    {
+                        CreateFromSeed(path);
+                        _seeded.Add(path);
+                    }
                 }
             }
             return path;

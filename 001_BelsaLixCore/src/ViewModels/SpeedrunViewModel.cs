@@ -290,15 +290,16 @@ namespace BelsaLix.Core.ViewModels
 
         private void Complete(SpeedrunStepWrapperViewModel step)
         {
-            step.SplitTime = _stopwatch.Elapsed;
-            _doneSteps.Add(step);
-
-            if (Steps.All(s => s.IsDone))
+            // The last step stops the clock first, so that the total time is its split time.
+            if (Steps.All(s => s.IsDone || s == step))
             {
                 _finished = true;
                 _stopwatch.Stop();
                 _coreService.DisableSleepmode(_settings.KeepScreenActive);
             }
+
+            step.SplitTime = _stopwatch.Elapsed;
+            _doneSteps.Add(step);
 
             UpdateRunState();
         }

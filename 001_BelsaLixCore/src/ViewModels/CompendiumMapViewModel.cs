@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BelsaLix.Core.DependencyServices;
+using BelsaLix.Core.Helpers;
 using BelsaLix.Core.Model.Data;
 using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Repositories;
@@ -216,32 +217,14 @@ namespace BelsaLix.Core.ViewModels
 
         private void SetEssentialData(string map)
         {
-            _selectedMap = map;
             var allMaps = _mapDatabaseRepository.GetAll().ToArray();
-            var selectedMap = allMaps.FirstOrDefault(m => m.Key == _selectedMap && m.Mode.Contains(_settings.ActiveMode));
-            Map.MapExtension currentMapExtension = selectedMap?.Extension;
-            // Follow the chain of extensions while each one's condition holds for the current
-            // settings, so the most advanced map the player has unlocked is chosen. The walk stops
-            // at the first target that has no map in the active mode.
-            while ((currentMapExtension != null) && (currentMapExtension.Condition.IsValid(_settings)))
-            {
-                var currentMap = allMaps.FirstOrDefault(m => m.Key == currentMapExtension.TargetMap && m.Mode.Contains(_settings.ActiveMode));
-                if (currentMap != null)
-                {
-                    _selectedMap = currentMapExtension.TargetMap;
-                    selectedMap = currentMap;
-                    currentMapExtension = currentMap.Extension;
-                }
-                else
-                {
-                    break;
-                }
-            }
+            var selectedMap = MapHelper.GetUnlockedMap(_settings, allMaps, map);
+            _selectedMap = selectedMap?.Key ?? map;
 
             var mapDatabasePath = _databaseService.GetDatabasePath(Database.Map, selectedMap?.File);
             var mapLevel = new List<string>();
 
-            AddMapLevel(mapLevel, selectedMap, selectedMap, allMaps);
+            MapHelper.AddMapLevel(_settings, mapLevel, selectedMap, selectedMap, allMaps);
 
             MapSettings.Position mapPosition = null;
             MapEntry mapEntry = MapEntries.FirstOrDefault();
@@ -258,33 +241,6 @@ namespace BelsaLix.Core.ViewModels
                 };
             }
             MapCoreSetup = new MapCoreSetup(mapDatabasePath, selectedMap, mapPosition);
-        }
-
-        private void AddMapLevel(List<string> collection, Map activeMap, Map currentMap, Map[] allMaps) 
-        {
-            // The collection check keeps levels that refer to each other from being visited twice.
-            if (!string.IsNullOrEmpty(currentMap.LevelUp) && collection.All(e => e != currentMap.LevelUp))
-            {
-                var levelUpMap = allMaps.FirstOrDefault(m => m.Key == currentMap.LevelUp && m.Mode.Contains(_settings.ActiveMode));
-                var levelMapInfo = levelUpMap?.Extension;
-
-                // Don't descend into a neighbouring level whose valid extension points at the
-                // active map, because the active map already stands in for it.
-                if (levelMapInfo == null || levelMapInfo.TargetMap != activeMap.Key || !levelMapInfo.Condition.IsValid(_settings))
-                    AddMapLevel(collection, activeMap, levelUpMap, allMaps);
-            }
-
-            if (collection.All(e => e != currentMap.Key))
-                collection.Add(currentMap.Key);
-
-            if (!string.IsNullOrEmpty(currentMap.LevelDown) && collection.All(e => e != currentMap.LevelDown))
-            {
-                var levelDownMap = allMaps.FirstOrDefault(m => m.Key == currentMap.LevelDown && m.Mode.Contains(_settings.ActiveMode));
-                var levelMapInfo = levelDownMap?.Extension;
-
-                if (levelMapInfo == null || levelMapInfo.TargetMap != activeMap.Key || !levelMapInfo.Condition.IsValid(_settings))
-                    AddMapLevel(collection, activeMap, levelDownMap, allMaps);
-            }
         }
     }
 }

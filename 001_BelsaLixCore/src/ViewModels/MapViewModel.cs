@@ -315,18 +315,7 @@ namespace BelsaLix.Core.ViewModels
         private void LoadMap(string key)
         {
             var allMaps = _mapDatabaseRepository.GetAll().ToArray();
-            var map = allMaps.FirstOrDefault(m => m.Key == key && m.Mode.Contains(_settings.ActiveMode));
-
-            // Follows the extensions whose conditions hold, to the most advanced map unlocked.
-            var extension = map?.Extension;
-            while (extension != null && extension.Condition.IsValid(_settings))
-            {
-                var target = allMaps.FirstOrDefault(m => m.Key == extension.TargetMap && m.Mode.Contains(_settings.ActiveMode));
-                if (target == null)
-                    break;
-                map = target;
-                extension = target.Extension;
-            }
+            var map = MapHelper.GetUnlockedMap(_settings, allMaps, key);
 
             _map = map;
             SelectedMap = map?.Key ?? key;
@@ -338,7 +327,7 @@ namespace BelsaLix.Core.ViewModels
             MapCoreSetup = new MapCoreSetup(_databaseService.GetDatabasePath(Database.Map, map.File), map, position) { UsePreviousMapPosition = position != null };
 
             var levels = new List<string>();
-            AddMapLevel(levels, map, map, allMaps);
+            MapHelper.AddMapLevel(_settings, levels, map, map, allMaps);
             MapLevels = levels.Select(l => new MapLevel { Key = l, Source = "MapLevel_" + l + ".png", Selected = l == map.Key }).ToArray();
 
             MapMarkers = _mapMarkerDatabaseRepository.GetAll().ToArray();
@@ -358,33 +347,6 @@ namespace BelsaLix.Core.ViewModels
             RaisePropertyChanged(() => ShowMapLevel);
             RaisePropertyChanged(() => ShowMapLevelButtons);
             RaisePropertyChanged(() => ShowMapLevelIcon);
-        }
-
-        private void AddMapLevel(List<string> collection, Map activeMap, Map currentMap, Map[] allMaps)
-        {
-            if (currentMap == null)
-                return;
-
-            // The collection check keeps levels that refer to each other from being visited twice;
-            // a level whose valid extension points at the active map is stood in for by it.
-            if (!string.IsNullOrEmpty(currentMap.LevelUp) && collection.All(e => e != currentMap.LevelUp))
-            {
-                var levelUpMap = allMaps.FirstOrDefault(m => m.Key == currentMap.LevelUp && m.Mode.Contains(_settings.ActiveMode));
-                var levelMapInfo = levelUpMap?.Extension;
-                if (levelMapInfo == null || levelMapInfo.TargetMap != activeMap.Key || !levelMapInfo.Condition.IsValid(_settings))
-                    AddMapLevel(collection, activeMap, levelUpMap, allMaps);
-            }
-
-            if (collection.All(e => e != currentMap.Key))
-                collection.Add(currentMap.Key);
-
-            if (!string.IsNullOrEmpty(currentMap.LevelDown) && collection.All(e => e != currentMap.LevelDown))
-            {
-                var levelDownMap = allMaps.FirstOrDefault(m => m.Key == currentMap.LevelDown && m.Mode.Contains(_settings.ActiveMode));
-                var levelMapInfo = levelDownMap?.Extension;
-                if (levelMapInfo == null || levelMapInfo.TargetMap != activeMap.Key || !levelMapInfo.Condition.IsValid(_settings))
-                    AddMapLevel(collection, activeMap, levelDownMap, allMaps);
-            }
         }
 
         private MapMarker GetMarker(MapEntry entry) => MapMarkers.FirstOrDefault(m => m.Type == entry?.Type);

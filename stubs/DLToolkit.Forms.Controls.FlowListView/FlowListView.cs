@@ -40,10 +40,12 @@ public class FlowListView : ListView
         public FlowGroup(IEnumerable group) : base(group.Cast<object>()) => Key = group;
     }
 
+    // Grouping may come on while the flat source is still bound: its items are no groups, and the
+    // grouped source bound next shows them.
     void ShowItems()
     {
         ItemsSource = IsGroupingEnabled && FlowItemsSource != null
-            ? FlowItemsSource.Cast<IEnumerable>().Select(group => new FlowGroup(group)).ToList()
+            ? FlowItemsSource.OfType<IEnumerable>().Select(group => new FlowGroup(group)).ToList()
             : FlowItemsSource;
     }
 

@@ -70,6 +70,9 @@ namespace BelsaLix.Tests
                 compendium.GroupEntries = false;
             });
             Assert.Equal(3, compendium.UngroupedData.Length);
+
+            TextPlatform.Run(() => compendium.GroupEntries = true);
+            Assert.Matches(@"(?s)Creatures.*Horse.*Materials.*Apple", test.Screen.Render());
         }
 
         [Fact]
@@ -94,6 +97,7 @@ namespace BelsaLix.Tests
             var page = Assert.IsType<CompendiumMapPage>(Shown(test));
             Assert.Equal(2, page.ViewModel.MapEntries.Length);
             Assert.Contains("== Horse ==", screen);
+            Assert.DoesNotContain("Great Sky Island", screen);
         }
     }
 }

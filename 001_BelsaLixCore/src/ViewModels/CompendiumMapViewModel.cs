@@ -186,9 +186,9 @@ namespace BelsaLix.Core.ViewModels
                     return;
                 }
 
-                // Labels are loaded once and reused each time the view appears again.
+                // The shown map's labels are loaded once and reused each time the view appears again.
                 if ((MapLabels == null) || (MapLabels.Length == 0))
-                    MapLabels = (await _mapLabelDatabaseRepository.GetAllAsync()).ToArray();
+                    MapLabels = (await _mapLabelDatabaseRepository.GetAllAsync()).Where(l => l.Map == currentMap.Key).ToArray();
 
                 // The value lives in settings, so listeners are told to read it again each time
                 // the view appears.

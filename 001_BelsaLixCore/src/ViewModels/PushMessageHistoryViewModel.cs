@@ -16,6 +16,7 @@ namespace BelsaLix.Core.ViewModels
     public class PushMessageHistoryViewModel : MvxViewModel
     {
         private readonly IPushDataFileRepository _pushDataFileRepository;
+        private readonly MvxSubscriptionToken _subscriptionToken;
 
         private string _filter;
         public string Filter
@@ -58,8 +59,8 @@ namespace BelsaLix.Core.ViewModels
             NavigateToCommand = new MvxAsyncCommand<PushData>(data => navigationService.Navigate<PushMessageViewModel, PushData>(data));
 
             // Every change of the file (a received, deleted or pinned message) reloads the list, as
-            // long as this view model lives.
-            messenger.Subscribe<AppEvent>(e =>
+            // long as this view model lives: the subscription lasts as long as its token.
+            _subscriptionToken = messenger.Subscribe<AppEvent>(e =>
             {
                 if (e.Event == AppEvent.OccuredEvent.PushDataChanged)
                     SearchCommand.Execute();

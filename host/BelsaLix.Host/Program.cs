@@ -7,7 +7,7 @@ namespace BelsaLix.Host
 {
     /// <summary>
     /// dotnet run --project host/BelsaLix.Host: starts the app, prints the screen and reads typed
-    /// lines (tap, type, back, menu, answer) until quit.
+    /// lines (tap, type, back, menu, answer, sleep, resume) until quit.
     /// </summary>
     public static class Program
     {

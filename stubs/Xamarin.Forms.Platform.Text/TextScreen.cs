@@ -8,7 +8,7 @@ namespace Xamarin.Forms.Platform.Text
 {
     public class TextScreen
     {
-        const string Commands = "commands: tap TEXT | type TEXT VALUE | back | menu | answer TEXT";
+        const string Commands = "commands: tap TEXT | type TEXT VALUE | back | menu | answer TEXT | sleep | resume";
 
         readonly Application _app;
         List<TapTarget> _taps = new();
@@ -57,6 +57,8 @@ namespace Xamarin.Forms.Platform.Text
                     "back" => Back(),
                     "menu" => Menu(),
                     "answer" => Answer(Unquote(rest)),
+                    "sleep" => Send(_app.SendSleep),
+                    "resume" => Send(_app.SendResume),
                     "help" => Commands,
                     _ => $"unknown command '{command}'; {Commands}",
                 };
@@ -68,6 +70,13 @@ namespace Xamarin.Forms.Platform.Text
             }
             TextPlatform.Pump();
             return error;
+        }
+
+        /// <summary>Sends the app to the background or back, as the phone's platform does.</summary>
+        static string Send(Action lifecycle)
+        {
+            lifecycle();
+            return null;
         }
 
         static string Unquote(string text)
@@ -96,7 +105,10 @@ namespace Xamarin.Forms.Platform.Text
             if (text.Length == 0) return "tap what? (tap TEXT)";
             var blocked = BlockedByDialog();
             if (blocked != null) return blocked;
-            int index = _taps.FindIndex(t => Has(t.Text, text));
+            // An element whose whole text is TEXT comes before one that only contains it.
+            int index = _taps.FindIndex(t => string.Equals(t.Text, text, StringComparison.OrdinalIgnoreCase));
+            if (index < 0)
+                index = _taps.FindIndex(t => Has(t.Text, text));
             if (index < 0) return $"nothing shown matches '{text}'";
             // Prefer the most specific match: a target inside the matched one (a row's button) whose own text matches.
             while (true)

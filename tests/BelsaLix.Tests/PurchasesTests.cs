@@ -77,6 +77,31 @@ namespace BelsaLix.Tests
         }
 
         [Fact]
+        public void InfoOverlaysButtonOpensTheTermsRatherThanTheLabelNamingThem()
+        {
+            using var test = new TestApp().Start();
+            Open(test, "In-App Purchases");
+            Assert.Contains("[button] Cancel", test.Do("tap Terms of Service"));
+
+            Assert.Contains("== Terms of Service ==", test.Do("tap Terms of Service"));
+        }
+
+        [Fact]
+        public void ResumeChecksTheSubscriptionAndTheSettingsAgain()
+        {
+            using var test = new TestApp().Start().Buy("subfullunlock.monthly");
+            Settings.ActiveMode = "MasterMode";
+            BillingStore.Current.Reset();
+
+            test.Do("sleep");
+            Assert.Equal("MasterMode", Settings.ActiveMode);
+            test.Do("resume");
+
+            Assert.DoesNotContain(ArmorToken, Settings.PurchasedUnlocks);
+            Assert.Equal("Normal", Settings.ActiveMode);
+        }
+
+        [Fact]
         public void SponsorListsComeFromTheServerAndItsErrorShowsWithoutIt()
         {
             using (var test = new TestApp().Start())

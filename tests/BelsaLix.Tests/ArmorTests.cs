@@ -4,9 +4,7 @@ using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Repositories;
 using BelsaLix.Core.ViewModels;
 using MvvmCross;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Plugin.SecureStorage;
 using Xamarin.Forms.Platform.Text;
 using Xunit;
 
@@ -16,8 +14,7 @@ namespace BelsaLix.Tests
     {
         private static TestApp StartUnlocked(TestApp test)
         {
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "viewModel:ArmorViewModel" }));
-            return test.Start();
+            return test.Start().Buy("armor");
         }
 
         private static ArmorViewModel OpenArmor(TestApp test)

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using BelsaLix.Core.Model.Settings;
 using Newtonsoft.Json;
-using Plugin.SecureStorage;
 using Xamarin.Essentials;
 using Xunit;
 
@@ -14,14 +13,14 @@ namespace BelsaLix.Tests
         /// <summary>
         /// The app with its map packages downloaded already, on the checklists opened from the menu.
         /// </summary>
-        private static (TestApp, string) OpenChecklists(Action beforeStart = null)
+        private static (TestApp, string) OpenChecklists(Action<TestApp> beforeStart = null)
         {
             var test = new TestApp();
             Directory.CreateDirectory(Path.Combine(test.AppData, "maps"));
             foreach (var file in new[] { "surface.mbtiles", "sky.mbtiles" })
                 File.Copy(Path.Combine(AppContext.BaseDirectory, "data", "maps", file), Path.Combine(test.AppData, "maps", file));
             Preferences.Set("MapSettings", JsonConvert.SerializeObject(new MapSettings { AvailableMaps = { "surface.mbtiles", "sky.mbtiles" } }));
-            beforeStart?.Invoke();
+            beforeStart?.Invoke(test);
             test.Start();
             test.Do("menu");
             return (test, test.Do("tap Checklists"));
@@ -100,10 +99,10 @@ namespace BelsaLix.Tests
                 Assert.Contains("2 / 4", test.Do("tap Flower Korok [switch off]"));
             }
 
-            var (once, screen) = OpenChecklists(() =>
+            var (once, screen) = OpenChecklists(first =>
             {
+                first.Start().Buy("allpages");
                 Preferences.Set("CountKorok2Twice", false);
-                CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "mode:MasterMode" }));
                 Preferences.Set("ActiveMode", "MasterMode");
             });
             using var _ = once;

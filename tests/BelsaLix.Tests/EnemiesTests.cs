@@ -5,7 +5,6 @@ using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Pages;
 using MvvmCross;
 using Newtonsoft.Json;
-using Plugin.SecureStorage;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Text;
@@ -20,12 +19,11 @@ namespace BelsaLix.Tests
         private static Page Shown(TestApp test) => ((NavigationPage)((FlyoutPage)test.App.MainPage).Detail).CurrentPage;
 
         /// <summary>
-        /// Starts with the given unlocks and opens a screen from the menu.
+        /// Starts, buys the given products and opens a screen from the menu.
         /// </summary>
-        private static string Open(TestApp test, string menuEntry, params string[] unlocks)
+        private static string Open(TestApp test, string menuEntry, params string[] products)
         {
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(unlocks));
-            test.Start();
+            test.Start().Buy(products);
             test.Do("menu");
             return test.Do("tap " + menuEntry);
         }
@@ -37,7 +35,7 @@ namespace BelsaLix.Tests
             Assert.Contains("- Monsters\n  🔒", test.Start().Do("menu"));
 
             // The "other" category comes last; bosses only on their own tab.
-            var screen = Open(test, "Monsters", "viewModel:EnemyRootViewModel");
+            var screen = Open(test, "Monsters", "monster");
             Assert.Matches("-- Bokoblins --\n- Blue Bokoblin(.|\n)*-- Wizzrobes --(.|\n)*-- Other --\n- Octorok", screen);
             Assert.DoesNotContain("Hinox", screen);
 

@@ -6,7 +6,6 @@ using BelsaLix.Core.Model.Settings;
 using BelsaLix.Core.Pages;
 using BelsaLix.Core.ViewModels;
 using Newtonsoft.Json;
-using Plugin.SecureStorage;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
@@ -16,13 +15,11 @@ namespace BelsaLix.Tests
     public class GuidesTests
     {
         /// <summary>
-        /// The app with the guide screen bought (the menu locks it by default) and the given more unlocks.
+        /// The app with the guide screen bought (the menu locks it by default) and the given more products.
         /// </summary>
-        private static TestApp StartWithGuides(params string[] unlocks)
+        private static TestApp StartWithGuides(params string[] products)
         {
-            var test = new TestApp();
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(unlocks.Append("viewModel:GuideSelectionViewModel")));
-            return test;
+            return new TestApp().Start().Buy(products.Append("dragons").ToArray());
         }
 
         private static string OpenFromMenu(TestApp test, string entry)
@@ -34,7 +31,7 @@ namespace BelsaLix.Tests
         [Fact]
         public void GuideOpensFromTheMenuWithItsContent()
         {
-            using var test = StartWithGuides().Start();
+            using var test = StartWithGuides();
             OpenFromMenu(test, "Guides");
 
             var screen = test.Do("tap Star fragments");
@@ -59,7 +56,7 @@ namespace BelsaLix.Tests
         [Fact]
         public void GuidesAreGroupedAndSearchedInTheirContent()
         {
-            using var test = StartWithGuides().Start();
+            using var test = StartWithGuides();
             var screen = OpenFromMenu(test, "Guides");
             Assert.True(screen.IndexOf("-- General --") < screen.IndexOf("Dragons") && screen.IndexOf("Dragons") < screen.IndexOf("-- Items --"));
 
@@ -73,14 +70,14 @@ namespace BelsaLix.Tests
         [Fact]
         public void AGuideOfALockedModeStaysClosedUntilTheModeIsUnlocked()
         {
-            using (var test = StartWithGuides().Start())
+            using (var test = StartWithGuides())
             {
                 Assert.Contains("Master mode 🔒", OpenFromMenu(test, "Guides"));
                 test.Do("tap Master mode");
                 Assert.IsNotType<GuidePage>(((NavigationPage)((FlyoutPage)test.App.MainPage).Detail).CurrentPage);
             }
 
-            using (var test = StartWithGuides("mode:MasterMode").Start())
+            using (var test = StartWithGuides("allpages"))
             {
                 Assert.DoesNotContain("🔒", OpenFromMenu(test, "Guides"));
                 Assert.Contains("Surviving the master mode", test.Do("tap Master mode"));

@@ -5,8 +5,6 @@ using BelsaLix.Core.Repositories;
 using BelsaLix.Core.ViewModels;
 using MvvmCross;
 using MvvmCross.Plugin.Messenger;
-using Newtonsoft.Json;
-using Plugin.SecureStorage;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Text;
@@ -56,9 +54,7 @@ namespace BelsaLix.Tests
             using (var locked = new TestApp().Start())
                 Assert.StartsWith("🔒", Menu(locked).Menu.Single(m => m.ViewModelType == typeof(ArmorViewModel)).Description);
 
-            using var test = new TestApp();
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "viewModel:ArmorViewModel" }));
-            test.Start();
+            using var test = new TestApp().Start().Buy("armor");
             Assert.Null(Menu(test).Menu.Single(m => m.ViewModelType == typeof(ArmorViewModel)).Description);
             Assert.StartsWith("🔒", Menu(test).Menu.Single(m => m.ViewModelType == typeof(CompendiumViewModel)).Description);
         }
@@ -66,9 +62,7 @@ namespace BelsaLix.Tests
         [Fact]
         public void SelectingTheShownScreenAgainDoesNotNavigate()
         {
-            using var test = new TestApp();
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "viewModel:ArmorViewModel" }));
-            test.Start();
+            using var test = new TestApp().Start().Buy("armor");
             test.Do("menu");
             test.Do("tap Armor");
             var detail = (NavigationPage)((FlyoutPage)test.App.MainPage).Detail;

@@ -6,8 +6,6 @@ using BelsaLix.Core.Model.Data;
 using BelsaLix.Core.Repositories;
 using BelsaLix.Core.ViewModels;
 using MvvmCross;
-using Newtonsoft.Json;
-using Plugin.SecureStorage;
 using Xamarin.Forms.Platform.Text;
 using Xunit;
 
@@ -16,13 +14,11 @@ namespace BelsaLix.Tests
     public class RecipesTests
     {
         /// <summary>
-        /// Starts with both screens unlocked, as their purchases leave them, and opens one from the menu.
+        /// Starts with both screens bought and opens one from the menu.
         /// </summary>
         private static TestApp Open(string menuEntry)
         {
-            var test = new TestApp(withServer: false);
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "viewModel:RecipeRootViewModel", "viewModel:ItemRootViewModel" }));
-            test.Start();
+            var test = new TestApp(withServer: false).Start().Buy("recipes", "material");
             test.Do("menu");
             test.Do("tap " + menuEntry);
             return test;

@@ -5,9 +5,7 @@ using System.Threading;
 using BelsaLix.Core.Model.Settings;
 using BelsaLix.Resources;
 using MvvmCross;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Plugin.SecureStorage;
 using Xamarin.Essentials;
 using Store.Billing;
 using Xunit;
@@ -64,9 +62,7 @@ namespace BelsaLix.Tests
         [Fact]
         public void ThemeAndModeChangeWithTheirUnlock()
         {
-            using var test = new TestApp(withServer: false);
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "com.zalvavex.belsalix.allpages" }));
-            test.Start();
+            using var test = new TestApp(withServer: false).Start().Buy("allpages");
             OpenSettings(test);
             test.Do("tap Theme");
             test.Do("answer Dark");

@@ -5,9 +5,7 @@ using System.Threading;
 using BelsaLix.Core;
 using BelsaLix.Core.ViewModels;
 using MvvmCross.Forms.Views;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Plugin.SecureStorage;
 using Xamarin.Forms;
 using Xunit;
 
@@ -133,8 +131,7 @@ namespace BelsaLix.Tests
             var runs = new JArray(ages.Select((a, i) => new JObject { ["player"] = a.Text, ["time"] = 100 + i, ["date"] = DateTime.UtcNow.AddHours(-a.Hours) }));
             Directory.CreateDirectory(Path.Combine(test.Server.DataDirectory, "speedrun"));
             File.WriteAllText(Path.Combine(test.Server.DataDirectory, "speedrun", "leaderboards.json"), new JObject { ["belsalix"] = new JObject { ["any"] = runs } }.ToString());
-            Unlock();
-            test.Start();
+            test.Start().Buy("speedrun");
             Open(test, "Leaderboard");
 
             var tab = (SpeedrunLeaderboardViewModel)((MvxContentPage)FormsApp.GetCurrentActivePage<TabbedPage>().CurrentPage).ViewModel;
@@ -154,16 +151,9 @@ namespace BelsaLix.Tests
             Assert.DoesNotContain("1.", screen);
         }
 
-        private static void Unlock()
-        {
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "viewModel:SpeedrunViewModel", "viewModel:SpeedrunLeaderboardRootViewModel" }));
-        }
-
         private static TestApp Start(bool withServer = true)
         {
-            var test = new TestApp(withServer);
-            Unlock();
-            return test.Start();
+            return new TestApp(withServer).Start().Buy("speedrun");
         }
 
         private static string Open(TestApp test, string menuItem)

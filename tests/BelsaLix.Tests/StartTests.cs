@@ -61,8 +61,7 @@ namespace BelsaLix.Tests
         [Fact]
         public void UnlockedModeAndThemeStayWithTheirPurchase()
         {
-            using var test = new TestApp();
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "com.zalvavex.belsalix.allpages" }));
+            using var test = new TestApp().Start().Buy("allpages");
             Preferences.Set("ActiveMode", "MasterMode");
             Preferences.Set("SelectedAppTheme", nameof(Theme.Dark));
             test.Start();

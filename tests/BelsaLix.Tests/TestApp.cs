@@ -2,8 +2,11 @@ using System;
 using System.Globalization;
 using System.IO;
 using BelsaLix.Core;
+using BelsaLix.Core.Services;
 using BelsaLix.Host;
 using BelsaLix.Server;
+using MvvmCross;
+using Store.Billing;
 using Xamarin.Essentials;
 using Xamarin.Forms.Platform.Text;
 
@@ -59,6 +62,19 @@ namespace BelsaLix.Tests
         }
 
         /// <summary>
+        /// Buys the products (short ids, e.g. "armor") as a paying user: the store stand-in's test
+        /// call marks them paid and the app restores them from the store. The store forgets them at
+        /// the test's end.
+        /// </summary>
+        public TestApp Buy(params string[] products)
+        {
+            foreach (var product in products)
+                BillingStore.Current.SetPaid("com.zalvavex.belsalix." + product);
+            TextPlatform.Run(() => Mvx.IoCProvider.Resolve<IInAppPurchaseService>().RestoreUnlockAsync(true));
+            return this;
+        }
+
+        /// <summary>
         /// Types a line as the host's user does; fails on an error answer.
         /// </summary>
         public string Do(string line)
@@ -88,6 +104,7 @@ namespace BelsaLix.Tests
         public void Dispose()
         {
             Server?.Dispose();
+            BillingStore.Current.Reset();
             try
             {
                 Directory.Delete(AppData, true);

@@ -2,8 +2,6 @@ using BelsaLix.Core.Model.Messages;
 using BelsaLix.Core.Repositories;
 using MvvmCross;
 using MvvmCross.Plugin.Messenger;
-using Newtonsoft.Json;
-using Plugin.SecureStorage;
 using Xunit;
 
 namespace BelsaLix.Tests
@@ -12,9 +10,7 @@ namespace BelsaLix.Tests
     {
         private static TestApp OpenWeapons()
         {
-            var test = new TestApp(false);
-            CrossSecureStorage.Current.SetValue("PurchasedUnlocks", JsonConvert.SerializeObject(new[] { "viewModel:WeaponDetailsRootViewModel" }));
-            test.Start();
+            var test = new TestApp(false).Start().Buy("weapondetails");
             test.Do("menu");
             test.Do("tap Weapon Details");
             return test;

@@ -44,30 +44,24 @@ namespace BelsaLix.Tests
         public void PaidSubscriptionUnlocksUntilTheStoreRefusesItsReceipt()
         {
             using var test = new TestApp().Start();
-            try
-            {
-                BillingStore.Current.SetPaid(Monthly);
-                Open(test, "In-App Purchases");
-                test.Do("tap 2.97 € / Half-yearly");
-                Assert.Contains("The store declined the payment.", test.Do("tap Subscribe"));
-                test.Do("answer OK");
-                test.Do("tap 0.99 € / Monthly");
+            BillingStore.Current.SetPaid(Monthly);
+            Open(test, "In-App Purchases");
+            test.Do("tap 2.97 € / Half-yearly");
+            Assert.Contains("The store declined the payment.", test.Do("tap Subscribe"));
+            test.Do("answer OK");
+            test.Do("tap 0.99 € / Monthly");
 
-                Assert.Contains("Thank you! Your purchase was successful.", test.Do("tap Subscribe"));
-                Assert.Contains("Thank You!", test.Do("answer OK"));
-                Assert.Contains("Purchased", test.Do("tap Close"));
-                Assert.Contains(ArmorToken, Settings.PurchasedUnlocks);
-                Assert.True(Settings.IsAboUnlock);
-                Assert.Contains(Monthly, Settings.UnlockVerifyData.Keys);
-                Assert.DoesNotContain("🔒", test.Do("menu"));
+            Assert.Contains("Thank you! Your purchase was successful.", test.Do("tap Subscribe"));
+            Assert.Contains("Thank You!", test.Do("answer OK"));
+            Assert.Contains("Purchased", test.Do("tap Close"));
+            Assert.Contains(ArmorToken, Settings.PurchasedUnlocks);
+            Assert.True(Settings.IsAboUnlock);
+            Assert.Contains(Monthly, Settings.UnlockVerifyData.Keys);
+            Assert.DoesNotContain("🔒", test.Do("menu"));
 
-                test.Start();
-                Assert.Contains(ArmorToken, Settings.PurchasedUnlocks);
-            }
-            finally
-            {
-                BillingStore.Current.Reset();
-            }
+            test.Start();
+            Assert.Contains(ArmorToken, Settings.PurchasedUnlocks);
+            BillingStore.Current.Reset();
 
             test.Start();
             Assert.DoesNotContain(ArmorToken, Settings.PurchasedUnlocks);

@@ -80,18 +80,11 @@ namespace BelsaLix.Tests
         {
             using var test = new TestApp(withServer: false).Start();
             BillingStore.Current.SetPaid("com.zalvavex.belsalix.armor");
-            try
-            {
-                OpenSettings(test);
-                Assert.Contains("Your purchases have been restored.", test.Do("tap Restore Purchases"));
-                test.Do("answer OK");
-                var menu = test.Do("menu");
-                Assert.Matches(@"- Armor\n- ", menu);
-            }
-            finally
-            {
-                BillingStore.Current.Reset();
-            }
+            OpenSettings(test);
+            Assert.Contains("Your purchases have been restored.", test.Do("tap Restore Purchases"));
+            test.Do("answer OK");
+            var menu = test.Do("menu");
+            Assert.Matches(@"- Armor\n- ", menu);
         }
 
         [Fact]

@@ -87,7 +87,7 @@ namespace BelsaLix.Core.Controls
         {
             // Labels are built on every tap, so changes to Options or ValueConverter since the
             // last tap are picked up.
-            var options = Options.Select(o => { return ValueConverter != null ? ValueConverter.Convert(o, typeof(string), null, CultureInfo.CurrentCulture).ToString() : o.ToString(); }).ToArray();
+            var options = Options.Select(o => { return ValueConverter != null ? ValueConverter.Convert(o, typeof(string), null, CultureInfo.CurrentCulture)?.ToString() ?? string.Empty : o.ToString(); }).ToArray();
             // With no main page there is nowhere to show the sheet, so the tap does nothing.
             var mainPage = Xamarin.Forms.Application.Current?.MainPage;
             if (mainPage != null)

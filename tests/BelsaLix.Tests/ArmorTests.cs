@@ -69,6 +69,22 @@ namespace BelsaLix.Tests
         }
 
         [Fact]
+        public void DoneTakesOnlyPiecesAtTheirLastUpgradeAndUndoneTheRest()
+        {
+            using var test = StartUnlocked(new TestApp());
+            var armor = OpenArmor(test);
+            var piece = Piece(armor, "barbarian_armor");
+            armor.UpgradeCommand.Execute(piece);
+
+            var done = test.Do("type Search !done");
+            Assert.DoesNotContain("Barbarian Armor", done);
+            Assert.Contains("Barbarian Armor", test.Do("type Search !undone"));
+
+            armor.UpgradeCommand.Execute(piece);
+            Assert.Contains("Barbarian Armor", test.Do("type Search !done"));
+        }
+
+        [Fact]
         public void DlcPiecesAreHiddenUnlessDlcIsOn()
         {
             using var test = StartUnlocked(new TestApp());

@@ -490,9 +490,8 @@ namespace BelsaLix.Core.Model.Data
             else if (!string.IsNullOrEmpty(filter)
                      && filter.ToLower().Trim() == "!done")
             {
-                // Any state from Collected upward counts as done here, even with upgrades
-                // remaining.
-                return Progress > 0;
+                // Done means the armour has reached the highest tier it has.
+                return Progress >= MaxProgress;
             }
 
             return base.DoesMatch(filter);

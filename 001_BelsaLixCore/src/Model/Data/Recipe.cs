@@ -127,7 +127,7 @@ namespace BelsaLix.Core.Model.Data
                 return false;
 
             // Return, case: default ingredient, exact material match and enough of them.
-            if (Type == IngredientType.Default && materials.Count(m => m.Key == Material?.Key) == Amount)
+            if (Type == IngredientType.Default && materials.Count(m => m.Key == Material?.Key) >= Amount)
             {
                 // Remove thouse materials from source list.
                 for (int i = 0; i < Amount; i++)

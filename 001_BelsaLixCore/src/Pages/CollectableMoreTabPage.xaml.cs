@@ -12,7 +12,7 @@ using Xamarin.Forms.Xaml;
 namespace BelsaLix.Core.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxTabbedPagePresentation(Position = TabbedPosition.Bottom, WrapInNavigationPage = false)]
+    [MvxTabbedPagePresentation(Position = TabbedPosition.Tab, WrapInNavigationPage = false)]
     public partial class CollectableMoreTabPage : MvxContentPage<CollectableMoreTabViewModel>
     {
 

@@ -21,10 +21,7 @@ namespace MvvmCross.Forms.Presenters.Attributes
         Root,
 
         /// <summary>A tab of the TabbedPage currently shown.</summary>
-        Tab,
-
-        /// <summary>Like <see cref="Tab"/> (where the tab bar sits is a platform setting).</summary>
-        Bottom
+        Tab
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]

@@ -34,7 +34,7 @@ namespace BelsaLix.Core.Pages
 
         /// <summary>
         /// Builds the page in code. The overlay is added to the root grid after the scroll view so
-        /// it draws above it. The separator and subscription list share row 1.
+        /// it draws above it. The separator and subscription list sit in rows 1 and 2.
         /// </summary>
         private void InitializeComponent()
         {
@@ -56,7 +56,8 @@ namespace BelsaLix.Core.Pages
             {
                 HorizontalOptions = LayoutOptions.CenterAndExpand,
                 Margin = new Thickness(50, 0, 50, 20),
-                WidthRequest = 500
+                WidthRequest = 500,
+                HeightRequest = 1
             };
             separator.SetDynamicResource(VisualElement.BackgroundColorProperty, "DefaultTextColor");
             Grid.SetRow(separator, 1);
@@ -72,7 +73,7 @@ namespace BelsaLix.Core.Pages
             };
             subscriptionsStack.SetBinding(ItemsStack.ItemsSourceProperty, "Subscriptions");
             subscriptionsStack.SetValue(ItemsStack.ItemTemplateProperty, CreateSubscriptionTemplate());
-            Grid.SetRow(subscriptionsStack, 1);
+            Grid.SetRow(subscriptionsStack, 2);
 
             var manageButton = new Button
             {
@@ -82,7 +83,7 @@ namespace BelsaLix.Core.Pages
                 WidthRequest = 420
             };
             manageButton.SetBinding(Button.CommandProperty, "ManageSubscriptionsCommand");
-            Grid.SetRow(manageButton, 2);
+            Grid.SetRow(manageButton, 3);
 
             ContentGrid = new Grid
             {
@@ -90,6 +91,7 @@ namespace BelsaLix.Core.Pages
                 RowSpacing = 0,
                 RowDefinitions =
                 {
+                    new RowDefinition { Height = GridLength.Auto },
                     new RowDefinition { Height = GridLength.Auto },
                     new RowDefinition { Height = GridLength.Auto },
                     new RowDefinition { Height = GridLength.Auto }

@@ -32,7 +32,7 @@ namespace BelsaLix.Core.Pages
 
             InitializeComponent();
 
-            AppearingLogic();
+            UpdateSafeAreaMargins();
         }
         #endregion
 
@@ -61,9 +61,8 @@ namespace BelsaLix.Core.Pages
 
         private void AppearingLogic()
         {
-            // The null token guards against double registration: the constructor and OnAppearing
-            // both call this, and without the check the margins handler and the messenger
-            // subscription would be added twice.
+            // The null token guards against double registration: without the check a repeated
+            // call would add the margins handler and the messenger subscription twice.
             if (_subscriptionToken == null)
             {
                 _subscriptionToken = _messenger.Subscribe<AppEvent>(e =>

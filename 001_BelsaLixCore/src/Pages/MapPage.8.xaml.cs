@@ -189,15 +189,18 @@ namespace BelsaLix.Core.Pages
                 {
                     MyPin pin = null;
 
-                    // Every pin in a cluster, including a cluster of one, goes to pinsToRemove, so
-                    // a lone pin is drawn only through its own feature and not as a cluster pin.
+                    // Pins in a cluster of two or more go to pinsToRemove, so a lone pin stays in
+                    // the pin layer and is not drawn as a cluster pin.
                     foreach (var item in feature)
                     {
                         pin = (MyPin)item;
 
                         // After this loop pin holds the last member of the feature; the cluster
                         // style takes its Sorceress and Zealot flags.
-                        pinsToRemove.Add(pin);
+                        if (feature.NumPins > 1)
+                        {
+                            pinsToRemove.Add(pin);
+                        }
 
                         pin.Cluster = feature;
                     }

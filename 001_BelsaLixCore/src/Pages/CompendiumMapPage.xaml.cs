@@ -233,7 +233,18 @@ namespace BelsaLix.Core.Pages
             try
             {
                 _changeByMap = true; // Avoid double handling of the change event (in map and page
-                MainThread.BeginInvokeOnMainThread(() => { ZoomSlider.Value = zoom; });
+                MainThread.BeginInvokeOnMainThread(() =>
+                {
+                    _changeByMap = true;
+                    try
+                    {
+                        ZoomSlider.Value = zoom;
+                    }
+                    finally
+                    {
+                        _changeByMap = false;
+                    }
+                });
             }
             finally
             {

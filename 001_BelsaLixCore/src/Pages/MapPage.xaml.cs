@@ -238,7 +238,15 @@ namespace BelsaLix.Core.Pages
 
         MainThread.BeginInvokeOnMainThread(() =>
         {
-          ZoomSlider.Value = zoom;
+          _changeByMap = true;
+          try
+          {
+            ZoomSlider.Value = zoom;
+          }
+          finally
+          {
+            _changeByMap = false;
+          }
         });
       }
       finally

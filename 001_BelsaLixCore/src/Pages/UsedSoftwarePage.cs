@@ -38,8 +38,8 @@ namespace BelsaLix.Core.Pages
                 ContentTable.Root.Remove( table );
 
             // ViewModel is read here, at construction, and its command is copied into each cell.
-            // If it is still null at this point, every cell keeps a null Command, because the
-            // value is not bound and is not refreshed later. SubText puts the author and the
+            // If it is still null at this point, the cells start with a null Command, and
+            // OnBindingContextChanged copies it again once the view model is assigned. SubText puts the author and the
             // licence on separate parts of one string, split by "<br/>". New entries should keep
             // that shape.
             LibrariesTable?.Add( new ImageAndTextViewCell
@@ -147,6 +147,13 @@ namespace BelsaLix.Core.Pages
                                      Command = ViewModel?.OpenUrlCommand,
                                      CommandParameter = "http://materialdesignicons.com/"
                                  } );
+        }
+
+        protected override void OnBindingContextChanged()
+        {
+            base.OnBindingContextChanged();
+            foreach( ImageAndTextViewCell cell in LibrariesTable?.OfType<ImageAndTextViewCell>() ?? Enumerable.Empty<ImageAndTextViewCell>() )
+                cell.Command = ViewModel?.OpenUrlCommand;
         }
     }
 }

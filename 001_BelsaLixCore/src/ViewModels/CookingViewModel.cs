@@ -110,7 +110,7 @@ namespace BelsaLix.Core.ViewModels
 			}
 			var ingredients = Ingredients.Where(i => i.Material != null).Select(i => i.Material).ToArray();
 
-			foreach (var recipe in _allRecipes)
+			foreach (var recipe in _allRecipes ?? Enumerable.Empty<Recipe>())
 			{
 				// A fresh copy for each recipe because DoesMatch is expected to take matched
 				// materials out of the list; an empty list afterwards means none are left over.

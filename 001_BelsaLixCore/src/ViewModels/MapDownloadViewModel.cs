@@ -225,7 +225,7 @@ namespace BelsaLix.Core.ViewModels
         }
         /// <summary>
         /// async void is used because MvxCommand takes a synchronous action. Exceptions from the
-        /// download are swallowed by the empty catch.
+        /// download close the progress dialog and are shown to the user.
         /// </summary>
         private async void OnDownloadMapDataCommandExecute()
         {
@@ -262,7 +262,14 @@ namespace BelsaLix.Core.ViewModels
                     //Execution continues when the download is finished
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MainThread.BeginInvokeOnMainThread(() =>
+                {
+                    _progressDialog?.Hide();
+                    _userDialogs.Alert(ex.Message, AppResources.AlertDialog_Title_Error, AppResources.AlertDialog_Action_OK);
+                });
+            }
             finally
             {
                 _coreService.DisableSleepmode(_settings.KeepScreenActive);

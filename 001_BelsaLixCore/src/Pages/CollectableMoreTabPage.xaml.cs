@@ -35,7 +35,7 @@ namespace BelsaLix.Core.Pages
 
             InitializeComponent();
 
-            AppearingLogic();
+            UpdateSafeAreaMargins();
         }
 
         #endregion (Constructor)
@@ -71,9 +71,8 @@ namespace BelsaLix.Core.Pages
 
         private void AppearingLogic()
         {
-            // The token doubles as the subscription guard: the constructor and OnAppearing both
-            // run this, and a null token marks the only case where the handlers are not yet
-            // attached.
+            // The token doubles as the subscription guard: a null token marks the only case where
+            // the handlers are not yet attached.
             if (_subscriptionToken == null)
             {
                 _subscriptionToken = _messenger.Subscribe<AppEvent>((e) =>

@@ -37,7 +37,7 @@ namespace BelsaLix.Core.Pages
 
 			InitializeComponent();
 
-			AppearingLogic();
+			UpdateSafeAreaMargins();
 		}
 
 		protected override void OnAppearing()
@@ -64,8 +64,8 @@ namespace BelsaLix.Core.Pages
 
 		void AppearingLogic()
 		{
-			// A null token means this page is not yet hooked up; checking it keeps the constructor
-			// call and the first OnAppearing from subscribing and adding the handler twice.
+			// A null token means this page is not yet hooked up; checking it keeps a repeated call
+			// from subscribing and adding the handler twice.
 			if (_subscriptionToken == null)
 			{
 				_subscriptionToken = _messenger.Subscribe<AppEvent>((e) =>

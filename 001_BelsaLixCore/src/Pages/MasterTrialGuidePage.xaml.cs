@@ -24,7 +24,7 @@ namespace BelsaLix.Core.Pages
             _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
             _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
             InitializeComponent ();
-            AppearingLogic();
+            UpdateSafeAreaMargins();
         }
 
         protected override void OnAppearing()
@@ -53,9 +53,8 @@ namespace BelsaLix.Core.Pages
         {
             if (_subscriptionToken == null)
             {
-                // The token doubles as the "already subscribed" flag: the constructor and
-                // OnAppearing both run this, and the null check stops a second subscription and a
-                // second margins handler.
+                // The token doubles as the "already subscribed" flag: the null check stops a second
+                // subscription and a second margins handler.
                 _subscriptionToken = _messenger.Subscribe<AppEvent>(e =>
                 {
                     if (e.Event == AppEvent.OccuredEvent.RemoveAds)

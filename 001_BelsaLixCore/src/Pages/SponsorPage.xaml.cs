@@ -27,7 +27,7 @@ namespace BelsaLix.Core.Pages
 
             InitializeComponent();
 
-            AppearingLogic();
+            UpdateSafeAreaMargins();
         }
 
         #region lifecycle
@@ -53,9 +53,8 @@ namespace BelsaLix.Core.Pages
         {
             if (_subscriptionToken == null)
             {
-                // Subscribed only while no token is held, so the constructor and OnAppearing calls
-                // don't stack handlers; OnDisappearing drops both the token and the margins
-                // handler.
+                // Subscribed only while no token is held, so repeated OnAppearing calls don't stack
+                // handlers; OnDisappearing drops both the token and the margins handler.
                 _subscriptionToken = _messenger.Subscribe<AppEvent>(e =>
                 {
                     // The event alone is not enough: the setting is re-read so the strip only

@@ -30,7 +30,7 @@ namespace BelsaLix.Core.Pages
       _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
 
       InitializeComponent();
-      AppearingLogic();
+      UpdateSafeAreaMargins();
     }
 
     protected override void OnAppearing()
@@ -58,8 +58,8 @@ namespace BelsaLix.Core.Pages
     {
       if (_subscriptionToken == null)
       {
-        // Created once per visible period. The null check stops the constructor and the first
-        // OnAppearing from both subscribing. The strong reference keeps the handler alive until
+        // Created once per visible period. The null check stops a repeated call from
+        // subscribing twice. The strong reference keeps the handler alive until
         // OnDisappearing unsubscribes it.
         _subscriptionToken = _messenger.Subscribe<AppEvent>((e) =>
         {

@@ -26,9 +26,7 @@ namespace BelsaLix.Core.Pages
 			_messenger = MvvmCross.Mvx.IoCProvider.Resolve<IMvxMessenger>();
 
 			InitializeComponent();
-			// Subscribing here as well as in OnAppearing is harmless because AppearingLogic only
-			// subscribes while the token is null.
-			AppearingLogic();
+			UpdateSafeAreaMargins();
 		}
 
 		protected override void OnAppearing()

@@ -35,7 +35,7 @@ namespace BelsaLix.Core.Pages
 
             this.InitializeComponent();
 
-            AppearingLogic();
+            UpdateSafeAreaMargins();
         }
 
         protected override void OnAppearing()

@@ -27,7 +27,7 @@ namespace BelsaLix.Core.Pages
             _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
             InitializeComponent();
 
-            AppearingLogic();
+            UpdateSafeAreaMargins();
         }
 
         protected override void OnAppearing()
@@ -53,9 +53,8 @@ namespace BelsaLix.Core.Pages
 
         private void AppearingLogic()
         {
-            // The null token makes this idempotent: the constructor and each OnAppearing both call
-            // here, but the messenger and margin handlers are attached only once per
-            // appear/disappear cycle.
+            // The null token makes this idempotent: the messenger and margin handlers are attached
+            // only once per appear/disappear cycle.
             if (_subscriptionToken == null)
             {
                 _subscriptionToken = _messenger.Subscribe<AppEvent>((e) =>

@@ -1,4 +1,4 @@
--- The map (issues 4, 5): an overworld map with a sky level, both in both modes and each in its own
+-- The map: an overworld map with a sky level, both in both modes and each in its own
 -- download package (tag); marker types in filter groups; entries, labels and regions of the maps.
 -- Text columns hold resource keys. map_entries is shared with the checklists (CREATE IF NOT EXISTS).
 CREATE TABLE maps (id INTEGER PRIMARY KEY AUTOINCREMENT, type TEXT, key TEXT, file TEXT, level INTEGER, mode TEXT, tag TEXT, start_longitude REAL, start_latitude REAL, start_resolution REAL, level_down TEXT, level_up TEXT, extension TEXT, "primary" INTEGER);

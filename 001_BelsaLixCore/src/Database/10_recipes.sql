@@ -1,4 +1,4 @@
--- Recipes, cooking and items (issue 9). Text columns hold resource keys. A recipe's ingredients
+-- Recipes, cooking and items. Text columns hold resource keys. A recipe's ingredients
 -- are JSON of Ingredient/IngredientGroup with their type names: a single material (Value = a
 -- material key), any material of a group (Type Group, Value = a material group), "And" and "Or"
 -- groups. Dubious food is what cooking shows when nothing matches; its "None" group matches nothing.

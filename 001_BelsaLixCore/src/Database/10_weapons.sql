@@ -1,4 +1,4 @@
--- Weapon details (issue 10): weapons in two categories, shields, bows and arrows. Text columns
+-- Weapon details: weapons in two categories, shields, bows and arrows. Text columns
 -- hold resource keys; the repositories' own CreateTable adds the unique index on key.
 CREATE TABLE weapons (id INTEGER PRIMARY KEY AUTOINCREMENT, key TEXT, name TEXT, category TEXT, image TEXT, attack INTEGER, durability INTEGER, availability TEXT);
 INSERT INTO weapons (key, name, category, image, attack, durability, availability) VALUES ('travelers_sword', 'DB_WEAPONS_TRAVELERS_SWORD_NAME', 'DB_WEAPONS_ONE_HANDED_WEAPON_CATEGORY', 'weapon_travelers_sword', 5, 22, 'DB_WEAPONS_TRAVELERS_SWORD_AVAILABILITY');

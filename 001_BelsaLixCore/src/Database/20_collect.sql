@@ -1,4 +1,4 @@
--- The checklists (issue 7): the collectable groups beside the two of 05_menu.sql, their display
+-- The checklists: the collectable groups beside the two of 05_menu.sql, their display
 -- settings (display 0 = a tab, 1 = under the "More" tab; group_by 'region' titles a group by the
 -- entries' extra_data; filter_by and sort_by name a property of the entry) and their entries on
 -- the seed maps of 10_map.sql. New entries lie on the sky so that the surface keeps the rows the

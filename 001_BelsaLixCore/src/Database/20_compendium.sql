@@ -1,4 +1,4 @@
--- The compendium (issue 6): entries in two categories; the horse has places on the seed map, the
+-- The compendium: entries in two categories; the horse has places on the seed map, the
 -- apple has none. Its map opens the map keyed 'map', which extends to the overworld map.
 CREATE TABLE compendium (id INTEGER PRIMARY KEY AUTOINCREMENT, key TEXT UNIQUE, name TEXT, number INTEGER, number_mm INTEGER, mode TEXT, category TEXT, image TEXT, location TEXT,
     materials TEXT, hearts TEXT, attack TEXT, fuse_attack TEXT, defense TEXT, effect TEXT);

@@ -1,4 +1,4 @@
--- Enemies, dog rewards and figures (issue 11). Text columns hold resource keys. Enemies: kind 0
+-- Enemies, dog rewards and figures. Text columns hold resource keys. Enemies: kind 0
 -- normal, 1 boss (a boss is left out of the normal tab); the "other" category sorts last. The
 -- Amber Chest's dog reward is the seed map entry of that name (10_map.sql), Tarrey Town's has
 -- no place on the map. The figure without a key (a Smash Bros. sibling) is never stored as owned.

@@ -1,4 +1,4 @@
--- Master trials (three sets, one tab each) and minigames (issue 11); text columns hold resource keys.
+-- Master trials (three sets, one tab each) and minigames; text columns hold resource keys.
 -- Each minigame's location_key is an entry of 10_map.sql, one of them on the sky map.
 CREATE TABLE master_trial_guide_entries (id INTEGER PRIMARY KEY AUTOINCREMENT, key TEXT UNIQUE, name TEXT, "set" TEXT, images TEXT, enemies TEXT, weapons TEXT, level_structure TEXT, strategy TEXT);
 INSERT INTO master_trial_guide_entries (key, name, "set", images, enemies, weapons, level_structure, strategy) VALUES ('beginning_1st', 'DB_MASTER_TRIAL_GUIDE_1ST_FLOOR', 'DB_MASTER_TRIAL_GUIDE_BEGINNING_TRIALS_SET', 'Bokoblin;Wooden_Club', 'DB_MASTER_TRIAL_GUIDE_BEGINNING_TRIALS_1ST_ENEMIES', 'DB_MASTER_TRIAL_GUIDE_BEGINNING_TRIALS_1ST_WEAPONS', 'DB_MASTER_TRIAL_GUIDE_BEGINNING_TRIALS_1ST_LEVELSTRUCTURE', 'DB_MASTER_TRIAL_GUIDE_BEGINNING_TRIALS_1ST_STRATEGY');

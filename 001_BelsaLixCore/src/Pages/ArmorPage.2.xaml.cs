@@ -48,13 +48,13 @@ namespace BelsaLix.Core.Pages
             buttonStyle.Setters.Add(new Setter { Property = HeightRequestProperty, Value = 32d });
             Resources.Add(buttonStyle);
 
-            var headerTemplateLoader = new pw();
+            var headerTemplateLoader = new SetHeaderTemplateLoader();
             var headerTemplate = new DataTemplate(headerTemplateLoader.LoadDataTemplate);
             headerTemplateLoader.parentValues = new object[] { headerTemplate, this };
             headerTemplateLoader.root = this;
             Resources.Add("HeaderTemplate", headerTemplate);
 
-            var entryTemplateLoader = new px();
+            var entryTemplateLoader = new ArmorItemTemplateLoader();
             var entryTemplate = new DataTemplate(entryTemplateLoader.LoadDataTemplate);
             entryTemplateLoader.parentValues = new object[] { entryTemplate, this };
             entryTemplateLoader.root = this;

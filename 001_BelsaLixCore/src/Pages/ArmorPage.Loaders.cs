@@ -14,7 +14,7 @@ namespace BelsaLix.Core.Pages
         private Grid AdMobGrid;
         private AdMobView AdMobView;
 
-        private sealed class pw
+        private sealed class SetHeaderTemplateLoader
         {
             internal object[] parentValues;
             internal ArmorPage root;
@@ -22,7 +22,7 @@ namespace BelsaLix.Core.Pages
             internal object LoadDataTemplate() => root.CreateGroupHeaderTemplate().CreateContent();
         }
 
-        private sealed class px
+        private sealed class ArmorItemTemplateLoader
         {
             internal object[] parentValues;
             internal ArmorPage root;

@@ -61,7 +61,7 @@ namespace BelsaLix.Core.Pages
             unlockProductsStack.SetBinding(VisualElement.IsVisibleProperty, "ContainsUnlockProducts");
             unlockProductsStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
             unlockProductsStack.Margin = new Thickness(0, -15, 0, 5);
-            unlockProductsStack.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(() => new rc { root = this }.LoadDataTemplate()));
+            unlockProductsStack.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(() => new ProductTemplateLoader { root = this }.LoadDataTemplate()));
             ContentGrid.Children.Add(unlockProductsStack);
 
             var tipProductsLabel = new Label
@@ -160,7 +160,7 @@ namespace BelsaLix.Core.Pages
             tipProductsStack.SetBinding(VisualElement.IsVisibleProperty, "ContainsTipProducts");
             tipProductsStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
             tipProductsStack.Margin = new Thickness(0, -15, 0, 20);
-            tipProductsStack.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(() => new rd { root = this }.LoadDataTemplate()));
+            tipProductsStack.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(() => new TipProductTemplateLoader { root = this }.LoadDataTemplate()));
             ContentGrid.Children.Add(tipProductsStack);
 
             ContentGrid.StyleId = "ContentGrid";
@@ -217,14 +217,14 @@ namespace BelsaLix.Core.Pages
         /// <summary>
         /// The templates of the unlock and the tip products: both make the product row.
         /// </summary>
-        private class rc
+        private class ProductTemplateLoader
         {
             public InAppPurchasingPage root;
 
             public View LoadDataTemplate() => root.LoadProductItemView();
         }
 
-        private class rd : rc
+        private class TipProductTemplateLoader : ProductTemplateLoader
         {
         }
 

@@ -9,7 +9,7 @@ namespace BelsaLix.Core.Pages
 {
     public partial class MapPage : MvxContentPage<MapViewModel>
     {
-        private sealed partial class rz
+        private sealed partial class SelectionEntryTemplateLoader
         {
             internal object LoadDataTemplate()
             {

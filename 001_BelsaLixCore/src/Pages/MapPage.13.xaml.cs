@@ -7,7 +7,7 @@ namespace BelsaLix.Core.Pages {
 
     public partial class MapPage : global::MvvmCross.Forms.Views.MvxContentPage<global::BelsaLix.Core.ViewModels.MapViewModel> {
 
-        private sealed partial class sa {
+        private sealed partial class FilterGroupTemplateLoader {
 
             internal object LoadDataTemplate() {
                 var layout = new StackLayout();

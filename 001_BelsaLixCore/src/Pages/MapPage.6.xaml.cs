@@ -4,7 +4,7 @@ using BelsaLix.Core.Controls;
 
 namespace BelsaLix.Core.Pages {
     public partial class MapPage : global::MvvmCross.Forms.Views.MvxContentPage<global::BelsaLix.Core.ViewModels.MapViewModel> {
-        private sealed partial class ru {
+        private sealed partial class SetAllFilterEntryTemplateLoader {
             internal object LoadDataTemplate() {
                 // Finds the enclosing MapPage among the parent values. If none is found,
                 // contentPage is null and the command bindings below get no explicit source.

@@ -62,7 +62,7 @@ namespace BelsaLix.Core.Pages
             {
                 { "MapEntryToEmbeddedResourceTypePathConverter", new MapEntryToEmbeddedResourceTypePathConverter() },
                 { "SpecialMapFilterEntryDataTemplate", new DataTemplate(() => new FilterEntryTemplate().LoadDataTemplate()) },
-                { "SetAllFilterEntryDataTemplate", new DataTemplate(() => new ru { parentValues = parentValues, root = this }.LoadDataTemplate()) },
+                { "SetAllFilterEntryDataTemplate", new DataTemplate(() => new SetAllFilterEntryTemplateLoader { parentValues = parentValues, root = this }.LoadDataTemplate()) },
                 { "RegionMapFilterEntryDataTemplate", new DataTemplate(CreateRegionFilterEntryView) },
                 { "DefaultMapFilterEntryDataTemplate", new DataTemplate(CreateSwitchFilterEntryView) }
             };
@@ -129,14 +129,14 @@ namespace BelsaLix.Core.Pages
             PopupCloseButton = CreateImageCommandGrid("Close.png");
             PopupFrame = CreatePopupFrame(PopupScrollView, PopupCloseButton);
 
-            var selectionEntries = new ItemsStack { ItemTemplate = new DataTemplate(() => new rz { parentValues = parentValues, root = this }.LoadDataTemplate()) };
+            var selectionEntries = new ItemsStack { ItemTemplate = new DataTemplate(() => new SelectionEntryTemplateLoader { parentValues = parentValues, root = this }.LoadDataTemplate()) };
             selectionEntries.SetBinding(ItemsStack.ItemsSourceProperty, nameof(MapViewModel.SelectionEntries));
             SelectionPopupScrollView = new ScrollView { Content = new StackLayout { Children = { new Label { Text = AppResources.MapPage_Popup_EntrySelection_Title, FontAttributes = FontAttributes.Bold }, selectionEntries } } };
             SelectionPopupScrollView.Scrolled += OnSelectionPopupScrollViewScrolled;
             SelectionPopupCloseButton = CreateImageCommandGrid("Close.png");
             SelectionPopupFrame = CreatePopupFrame(SelectionPopupScrollView, SelectionPopupCloseButton);
 
-            var filterGroups = new ItemsStack { ItemTemplate = new DataTemplate(() => new sa { parentValues = parentValues, root = this }.LoadDataTemplate()) };
+            var filterGroups = new ItemsStack { ItemTemplate = new DataTemplate(() => new FilterGroupTemplateLoader { parentValues = parentValues, root = this }.LoadDataTemplate()) };
             filterGroups.SetBinding(ItemsStack.ItemsSourceProperty, nameof(MapViewModel.MapFilterGroups));
             var resetButton = new Button { Text = AppResources.MapPage_Popup_MapFilter_Button_Reset };
             resetButton.SetBinding(Button.CommandProperty, nameof(MapViewModel.ResetMapFilterCommand));
@@ -229,19 +229,19 @@ namespace BelsaLix.Core.Pages
             return context is MapViewModel viewModel && viewModel.IsQuest(viewModel.SelectedEntry);
         }
 
-        private sealed partial class ru
+        private sealed partial class SetAllFilterEntryTemplateLoader
         {
             internal object[] parentValues;
             internal MapPage root;
         }
 
-        private sealed partial class rz
+        private sealed partial class SelectionEntryTemplateLoader
         {
             internal object[] parentValues;
             internal MapPage root;
         }
 
-        private sealed partial class sa
+        private sealed partial class FilterGroupTemplateLoader
         {
             internal object[] parentValues;
             internal MapPage root;

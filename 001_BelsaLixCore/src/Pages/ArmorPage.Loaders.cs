@@ -4,8 +4,8 @@ using Xamarin.Forms;
 namespace BelsaLix.Core.Pages
 {
     /// <summary>
-    /// The named views and the two template loaders that InitializeComponent (ArmorPage.2) uses:
-    /// the set header (ArmorPage.3) and the armor card (ArmorPage.4).
+    /// The named views and the two template loaders that InitializeComponent (ArmorPage.Layout) uses:
+    /// the set header (ArmorPage.SetHeaderTemplate) and the armor card (ArmorPage.ArmorItemTemplate).
     /// </summary>
     public partial class ArmorPage
     {

@@ -4,8 +4,8 @@ using Xamarin.Forms;
 namespace BelsaLix.Core.Pages
 {
     /// <summary>
-    /// The two template loaders that InitializeComponent (CompendiumPage.2) uses: the category
-    /// header, as CompendiumPage.xaml declares it, and the entry card (CompendiumPage.4).
+    /// The two template loaders that InitializeComponent (CompendiumPage.Layout) uses: the category
+    /// header, as CompendiumPage.xaml declares it, and the entry card (CompendiumPage.EntryTemplate).
     /// </summary>
     public partial class CompendiumPage
     {

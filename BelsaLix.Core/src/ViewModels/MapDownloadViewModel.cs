@@ -290,7 +290,7 @@ namespace BelsaLix.Core.ViewModels
 
                 // Progress is expected in percent, from 0 to 100. Convert.ToInt32 rounds, so 42.6
                 // becomes 43.
-                _progressDialog.PercentComplete = (int)Convert.ToInt32(progress);
+                _progressDialog.PercentComplete = Convert.ToInt32(progress);
                 //On Android, the floating point value disturbs the UI.
                 _progressDialog.Title = Device.RuntimePlatform == Device.Android ? AppResources.ProgressDialog_Loading : $"{progress:F2}%";
             });

@@ -230,26 +230,18 @@ namespace BelsaLix.Core.Pages
                 // No action on change from slider
                 return;
 
-            try
+            MainThread.BeginInvokeOnMainThread(() =>
             {
                 _changeByMap = true; // Avoid double handling of the change event (in map and page
-                MainThread.BeginInvokeOnMainThread(() =>
+                try
                 {
-                    _changeByMap = true;
-                    try
-                    {
-                        ZoomSlider.Value = zoom;
-                    }
-                    finally
-                    {
-                        _changeByMap = false;
-                    }
-                });
-            }
-            finally
-            {
-                _changeByMap = false;
-            }
+                    ZoomSlider.Value = zoom;
+                }
+                finally
+                {
+                    _changeByMap = false;
+                }
+            });
         }
 
         #endregion

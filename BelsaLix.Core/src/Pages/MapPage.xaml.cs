@@ -232,27 +232,18 @@ namespace BelsaLix.Core.Pages
         return;
       }
 
-      try
+      MainThread.BeginInvokeOnMainThread(() =>
       {
         _changeByMap = true;
-
-        MainThread.BeginInvokeOnMainThread(() =>
+        try
         {
-          _changeByMap = true;
-          try
-          {
-            ZoomSlider.Value = zoom;
-          }
-          finally
-          {
-            _changeByMap = false;
-          }
-        });
-      }
-      finally
-      {
-        _changeByMap = false;
-      }
+          ZoomSlider.Value = zoom;
+        }
+        finally
+        {
+          _changeByMap = false;
+        }
+      });
     }
 
     private void OnMapSettingsSwitchChanged(object sender, ToggledEventArgs e)

@@ -49,6 +49,18 @@ namespace BelsaLix.Tests
         }
 
         [Fact]
+        public void StoredLevelsLackingAPieceSetItBackToNoneOnTheOpenScreen()
+        {
+            using var test = StartUnlocked(new TestApp());
+            var armor = OpenArmor(test);
+            test.Do("tap +");
+
+            Mvx.IoCProvider.Resolve<IAppSettings>().ArmorProgress = "{\"Normal\":{\"1\":{\"archaic_tunic\":1}}}";
+            Assert.Equal(Armor.ProgressState.Collected, Piece(armor, "archaic_tunic").Progress);
+            Assert.Equal(Armor.ProgressState.None, Piece(armor, "archaic_warm_greaves").Progress);
+        }
+
+        [Fact]
         public void LevelsStayBetweenNoneAndThePiecesLastUpgrade()
         {
             using var test = StartUnlocked(new TestApp());

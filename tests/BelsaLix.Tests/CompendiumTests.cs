@@ -48,6 +48,17 @@ namespace BelsaLix.Tests
         }
 
         [Fact]
+        public void StoredProgressWithoutTheSlotClearsTheOpenScreen()
+        {
+            using var test = new TestApp();
+            OpenCompendium(test);
+            Assert.Contains("2 / 3", test.Do("tap switch off"));
+
+            Mvx.IoCProvider.Resolve<IAppSettings>().CompendiumProgress = "{}";
+            Assert.Contains("0 / 3", test.Screen.Render());
+        }
+
+        [Fact]
         public void SearchDoneFilterAndGroupingSelectTheShownEntries()
         {
             using var test = new TestApp();

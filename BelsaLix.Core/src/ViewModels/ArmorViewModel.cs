@@ -148,24 +148,17 @@ namespace BelsaLix.Core.ViewModels
 			{
 				_isProgressLoading = true;
 
-				// Nothing is applied when the mode or slot is absent, so entries keep their
-				// current levels.
+				// A piece with no level stored for the mode and slot is at None, since only
+				// pieces above None are stored.
 				var data = JsonConvert.DeserializeObject<IDictionary<string, IDictionary<int, IDictionary<string, Armor.ProgressState>>>>(appSettings.ArmorProgress);
 				var mode = appSettings.ActiveMode;
 				var slot = appSettings.ActiveSaveSlot;
 
-				if (data != null && data.ContainsKey(mode))
+				foreach (var e in AllData)
 				{
-					if (data[mode]?.ContainsKey(slot) ?? false)
-					{
-						foreach (var e in AllData)
-						{
-							if (data[mode][slot].ContainsKey(e.Key))
-							{
-								e.Progress = data[mode][slot][e.Key];
-							}
-						}
-					}
+					e.Progress = data != null && data.ContainsKey(mode) && (data[mode]?.ContainsKey(slot) ?? false) && data[mode][slot].ContainsKey(e.Key)
+						? data[mode][slot][e.Key]
+						: Armor.ProgressState.None;
 				}
 			}
 			finally

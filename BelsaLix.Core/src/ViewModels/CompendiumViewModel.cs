@@ -349,12 +349,9 @@ namespace BelsaLix.Core.ViewModels
 				var mode = _appSettings.ActiveMode;
 				var slot = _appSettings.ActiveSaveSlot;
 
-				// With no saved data for the current mode and slot, IsDone values stay as they are
-				// instead of being cleared.
-				if (content != null && content.ContainsKey(mode) && content[mode]?.ContainsKey(slot) == true)
-				{
-					foreach (var entry in _allData) entry.IsDone = content[mode][slot].ContainsKey(entry.Key) && content[mode][slot][entry.Key];
-				}
+				// With no saved data for the current mode and slot, every entry is cleared.
+				foreach (var entry in _allData) entry.IsDone = content != null && content.ContainsKey(mode) && content[mode]?.ContainsKey(slot) == true
+					&& content[mode][slot].ContainsKey(entry.Key) && content[mode][slot][entry.Key];
 			}
 			finally
 			{

@@ -154,11 +154,10 @@ namespace BelsaLix.Core.ViewModels
 				var mode = appSettings.ActiveMode;
 				var slot = appSettings.ActiveSaveSlot;
 
+				var levels = data != null && data.ContainsKey(mode) && (data[mode]?.ContainsKey(slot) ?? false) ? data[mode][slot] : null;
 				foreach (var e in AllData)
 				{
-					e.Progress = data != null && data.ContainsKey(mode) && (data[mode]?.ContainsKey(slot) ?? false) && data[mode][slot].ContainsKey(e.Key)
-						? data[mode][slot][e.Key]
-						: Armor.ProgressState.None;
+					e.Progress = levels != null && levels.ContainsKey(e.Key) ? levels[e.Key] : Armor.ProgressState.None;
 				}
 			}
 			finally

@@ -350,8 +350,8 @@ namespace BelsaLix.Core.ViewModels
 				var slot = _appSettings.ActiveSaveSlot;
 
 				// With no saved data for the current mode and slot, every entry is cleared.
-				foreach (var entry in _allData) entry.IsDone = content != null && content.ContainsKey(mode) && content[mode]?.ContainsKey(slot) == true
-					&& content[mode][slot].ContainsKey(entry.Key) && content[mode][slot][entry.Key];
+				var found = content != null && content.ContainsKey(mode) && content[mode]?.ContainsKey(slot) == true ? content[mode][slot] : null;
+				foreach (var entry in _allData) entry.IsDone = found?.ContainsKey(entry.Key) == true && found[entry.Key];
 			}
 			finally
 			{
